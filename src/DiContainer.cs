@@ -1,0 +1,470 @@
+namespace Zenject
+{
+    public partial class DiContainer : Il2CppSystem.Object
+    {
+        /// <summary>
+        /// Managed wrapper over the native TryGetDecoratorProvider: the contract type is passed as
+        /// a raw pointer, and a zero result becomes null rather than a wrapper around nothing, so
+        /// callers must null-check before use.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337306, XrefRangeEnd = 337310, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe global::Zenject.Internal.IDecoratorProvider TryGetDecoratorProvider(global::Il2CppSystem.Type contractType)
+        {
+            // Converting this with the NotNull variant throws on a null or collected wrapper
+            // before any native call is made, so a dead container fails here in managed code
+            // instead of inside the runtime.
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            // One pointer slot per native parameter; the count must match the native signature
+            // exactly, because the runtime reads as many slots as the method declares.
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)contractType);
+            // The exception slot is passed by reference so the runtime can report a native throw
+            // without unwinding through this managed frame.
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_TryGetDecoratorProvider_Private_IDecoratorProvider_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            // This must run before the result is read, since after a native throw the result
+            // pointer carries no meaningful value.
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::Zenject.Internal.IDecoratorProvider result;
+            // A zero pointer is the native null; wrapping it would give an object whose every
+            // member call dereferences nothing.
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new global::Zenject.Internal.IDecoratorProvider(cppObject);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Returns the native hierarchy distance as an int; the argument is converted with the
+        /// nullable variant, so a null container reaches the native method as a zero pointer.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337310, XrefRangeEnd = 337313, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe int GetContainerHeirarchyDistance(global::Zenject.DiContainer container)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)container);
+            // A value-type return comes back boxed, so the result is an object pointer that has to
+            // be unboxed.
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetContainerHeirarchyDistance_Private_Int32_DiContainer_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            // Unboxing reads the int payload directly from the boxed object; there is no zero
+            // check, so this relies on the native method always returning a box when no exception
+            // was raised.
+            return *(int*)(void*)global::UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+
+        /// <summary>
+        /// Generic form: no argument slots are needed, and the method pointer is looked up per
+        /// TContract through a generic store, so every distinct TContract resolves its own native
+        /// instantiation.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type> GetDependencyContracts<TContract>()
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            // A null argument array is valid here because the native method takes no parameters.
+            System.IntPtr* argsPtr = null;
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_GetDependencyContracts_Public_IEnumerable_1_Type_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type> result;
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type>(cppObject);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Non-generic form of GetDependencyContracts; the contract type travels in the single
+        /// argument slot instead of through a generic instantiation.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337321, XrefRangeEnd = 337326, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type> GetDependencyContracts(global::Il2CppSystem.Type contract)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)contract);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetDependencyContracts_Public_IEnumerable_1_Type_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type> result;
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type>(cppObject);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Two-argument InjectExplicit; both arguments use the nullable conversion, so null
+        /// injectable or extraArgs reach native code as zero pointers and any rejection surfaces as
+        /// a raised exception.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(10)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337360, RefRangeEnd = 337370, XrefRangeStart = 337352, XrefRangeEnd = 337360, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe void InjectExplicit(global::Il2CppSystem.Object injectable, global::Il2CppSystem.Collections.Generic.List<global::Zenject.TypeValuePair> extraArgs)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            // Slot order injectable then extraArgs must match the native parameter order; swapping
+            // them would hand native code an object where it expects a list.
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectable);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_List_1_TypeValuePair_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        }
+
+        /// <summary>
+        /// Five-argument InjectExplicit; any of the five may be null on the managed side, and slots
+        /// 0 to 4 follow the native parameter order exactly.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(7)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337373, RefRangeEnd = 337380, XrefRangeStart = 337370, XrefRangeEnd = 337373, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe void InjectExplicit(global::Il2CppSystem.Object injectable, global::Il2CppSystem.Type injectableType, global::Il2CppSystem.Collections.Generic.List<global::Zenject.TypeValuePair> extraArgs, global::Zenject.InjectContext context, global::Il2CppSystem.Object concreteIdentifier)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            // Five slots for injectable, type, extra args, context and identifier in that order.
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[5];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectable);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectableType);
+            argsPtr[2] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
+            argsPtr[3] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
+            argsPtr[4] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteIdentifier);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        }
+
+        /// <summary>
+        /// Same five-slot layout as the public five-argument form, but it targets the native
+        /// InjectExplicitInternal method pointer.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337431, RefRangeEnd = 337432, XrefRangeStart = 337403, XrefRangeEnd = 337431, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe void InjectExplicitInternal(global::Il2CppSystem.Object injectable, global::Il2CppSystem.Type injectableType, global::Il2CppSystem.Collections.Generic.List<global::Zenject.TypeValuePair> extraArgs, global::Zenject.InjectContext context, global::Il2CppSystem.Object concreteIdentifier)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[5];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectable);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectableType);
+            argsPtr[2] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
+            argsPtr[3] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
+            argsPtr[4] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteIdentifier);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicitInternal_Private_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+        }
+
+        /// <summary>
+        /// Wraps the native result as a GameObject; a zero pointer yields null rather than a
+        /// wrapper.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(1)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337447, RefRangeEnd = 337448, XrefRangeStart = 337440, XrefRangeEnd = 337447, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe global::UnityEngine.GameObject GetPrefabAsGameObject(global::UnityEngine.Object prefab)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)prefab);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetPrefabAsGameObject_Private_GameObject_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::UnityEngine.GameObject result;
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new global::UnityEngine.GameObject(cppObject);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Virtual string overload: the managed string is copied into a native string before the
+        /// call, and the native method pointer is fixed, so overriding this in managed code does
+        /// not change what native code calls.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337489, XrefRangeEnd = 337494, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public virtual unsafe global::UnityEngine.GameObject CreateEmptyGameObject(string name)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(name);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_CreateEmptyGameObject_Public_Virtual_Final_New_GameObject_String_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::UnityEngine.GameObject result;
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new global::UnityEngine.GameObject(cppObject);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Overload taking creation parameters and an inject context; it targets a different native
+        /// method than the string overload, selected by the method pointer rather than by overload
+        /// resolution.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(4)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337509, RefRangeEnd = 337513, XrefRangeStart = 337494, XrefRangeEnd = 337509, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe global::UnityEngine.GameObject CreateEmptyGameObject(global::Zenject.GameObjectCreationParameters gameObjectBindInfo, global::Zenject.InjectContext context)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObjectBindInfo);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_CreateEmptyGameObject_Public_GameObject_GameObjectCreationParameters_InjectContext_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::UnityEngine.GameObject result;
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new global::UnityEngine.GameObject(cppObject);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Returns the native Transform group for the given parameters; zero becomes null, so
+        /// callers must handle the case where no group is returned.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(2)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337523, RefRangeEnd = 337525, XrefRangeStart = 337513, XrefRangeEnd = 337523, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe global::UnityEngine.Transform GetTransformGroup(global::Zenject.GameObjectCreationParameters gameObjectBindInfo, global::Zenject.InjectContext context)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObjectBindInfo);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetTransformGroup_Private_Transform_GameObjectCreationParameters_InjectContext_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::UnityEngine.Transform result;
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new global::UnityEngine.Transform(cppObject);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// The group name is marshalled to a native string; the returned GameObject is null when
+        /// native code returns zero.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337525, XrefRangeEnd = 337533, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public unsafe global::UnityEngine.GameObject CreateTransformGroup(string groupName)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(groupName);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_CreateTransformGroup_Private_GameObject_String_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::UnityEngine.GameObject result;
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new global::UnityEngine.GameObject(cppObject);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Generic Instantiate with no extra arguments; the result goes through
+        /// PointerToValueGeneric so that both reference and value type arguments for T convert
+        /// correctly.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        public virtual unsafe T Instantiate<T>()
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = null;
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_0<T>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            // PointerToValueGeneric handles T generically, covering the zero-pointer and boxed
+            // value cases that the explicit null checks handle elsewhere.
+            return global::UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<T>(resultPtr, false, true);
+        }
+
+        /// <summary>
+        /// Same as the parameterless form but with an extraArgs enumerable in one slot; the method
+        /// pointer is resolved per T.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        public virtual unsafe T Instantiate<T>(global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Object> extraArgs)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_IEnumerable_1_Object_0<T>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return global::UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<T>(resultPtr, false, true);
+        }
+
+        /// <summary>
+        /// Non-generic Instantiate returns a plain Il2CppSystem.Object wrapper, so callers must
+        /// cast to the concrete wrapper type themselves.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337533, XrefRangeEnd = 337543, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public virtual unsafe global::Il2CppSystem.Object Instantiate(global::Il2CppSystem.Type concreteType)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteType);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::Il2CppSystem.Object result;
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new global::Il2CppSystem.Object(cppObject);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Slot order is concreteType then extraArgs, matching the native signature.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337543, XrefRangeEnd = 337551, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public virtual unsafe global::Il2CppSystem.Object Instantiate(global::Il2CppSystem.Type concreteType, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Object> extraArgs)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteType);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_IEnumerable_1_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::Il2CppSystem.Object result;
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                result = new global::Il2CppSystem.Object(cppObject);
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// The constraint limits TContract to Component wrappers; the gameObject is passed by
+        /// pointer, and null is not rejected on the managed side.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        public virtual unsafe TContract InstantiateComponent<TContract>(global::UnityEngine.GameObject gameObject) where TContract : global::UnityEngine.Component
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObject);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return global::UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<TContract>(resultPtr, false, true);
+        }
+
+        /// <summary>
+        /// Two slots, gameObject then extraArgs, and the method pointer is chosen per TContract.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        public virtual unsafe TContract InstantiateComponent<TContract>(global::UnityEngine.GameObject gameObject, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Object> extraArgs) where TContract : global::UnityEngine.Component
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObject);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_IEnumerable_1_Object_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return global::UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<TContract>(resultPtr, false, true);
+        }
+
+        /// <summary>
+        /// Argument order here is the type first and then the gameObject, the reverse of the
+        /// generic forms where the gameObject comes first.
+        /// </summary>
+        [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
+        [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337551, XrefRangeEnd = 337561, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+        public virtual unsafe global::UnityEngine.Component InstantiateComponent(global::Il2CppSystem.Type componentType, global::UnityEngine.GameObject gameObject)
+        {
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            System.IntPtr exceptionPtr = default;
+            System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)componentType);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObject);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_Component_Type_GameObject_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            System.IntPtr cppObject = resultPtr;
+            global::UnityEngine.Component result;
+            if (resultPtr == System.IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                // The result is wrapped as a base Component; callers needing the concrete type
+                // must convert it themselves.
+                result = new global::UnityEngine.Component(cppObject);
+            }
+            return result;
+        }
+    }
+}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using Object = Il2CppSystem.Object;
 using IntPtr = System.IntPtr;
 using Type = Il2CppSystem.Type;

@@ -1,5 +1,3 @@
-using ModestTree;
-using Assert=ModestTree.Assert;
 
 namespace Zenject
 {

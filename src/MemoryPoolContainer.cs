@@ -1,4 +1,3 @@
-using ModestTree;
 using System.Collections.Generic;
 
 namespace Zenject

@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
-using Il2CppSystem.Threading;
-using Il2CppSystem.Threading.Tasks;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 
 namespace Zenject {

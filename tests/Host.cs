@@ -1,0 +1,28 @@
+using System;
+using StandIn;
+using UnhollowerBaseLib;
+using Xunit;
+
+// The stand-in runtime keeps the defined bodies in one process-wide table.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Zenject.Tests
+{
+    /// <summary>The game's side of a test: native bodies and object memory, as the game's code would use them.</summary>
+    internal static unsafe class Host
+    {
+        public static IntPtr Class<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
+
+        public static IntPtr Method<T>(int token) => IL2CPP.GetIl2CppMethodByToken(Class<T>(), token);
+
+        public static void Define<T>(int token, NativeHost.Body body) => NativeHost.Define(Method<T>(token), body);
+
+        public static IntPtr* Field<T>(IntPtr obj, string name)
+            => (IntPtr*)(obj + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Class<T>(), name)));
+
+        public static IntPtr Box(bool value) => IL2CPP.il2cpp_value_box(Class<bool>(), &value);
+
+        /// <summary>An object of a class that the game, not Zenject, defines.</summary>
+        public static IntPtr NewGameObject(string className) => IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Game.dll", "Game", className));
+    }
+}

@@ -336,5 +336,163 @@ namespace Zenject
         private static readonly System.IntPtr NativeMethodInfoPtr_HasBindingId_Public_Boolean_Type_Object_0;
         
         private static readonly System.IntPtr NativeMethodInfoPtr_HasBinding_Public_Boolean_InjectContext_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_TryResolveId_Public_TContract_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ResolveAll_Public_List_1_TContract_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_ResolveIdAll_Public_List_1_TContract_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_Unbind_Public_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_UnbindId_Public_Boolean_Object_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_UnbindInterfacesTo_Public_Void_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_HasBinding_Public_Boolean_0;
+
+        private static readonly System.IntPtr NativeMethodInfoPtr_HasBindingId_Public_Boolean_Object_0;
+
+        private sealed class MethodInfoStoreGeneric_TryResolveId_Public_TContract_Object_0<TContract>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_TryResolveId_Public_TContract_Object_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_ResolveAll_Public_List_1_TContract_0<TContract>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_ResolveAll_Public_List_1_TContract_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_ResolveIdAll_Public_List_1_TContract_Object_0<TContract>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_ResolveIdAll_Public_List_1_TContract_Object_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_Unbind_Public_Boolean_0<TContract>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_Unbind_Public_Boolean_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_Unbind_Public_Boolean_0<TContract, TConcrete>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_Unbind_Public_Boolean_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr)),
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TConcrete>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_UnbindId_Public_Boolean_Object_0<TContract>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_UnbindId_Public_Boolean_Object_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_UnbindId_Public_Boolean_Object_0<TContract, TConcrete>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_UnbindId_Public_Boolean_Object_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr)),
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TConcrete>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_UnbindInterfacesTo_Public_Void_0<TConcrete>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_UnbindInterfacesTo_Public_Void_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TConcrete>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_HasBinding_Public_Boolean_0<TContract>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_HasBinding_Public_Boolean_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_HasBindingId_Public_Boolean_Object_0<TContract>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_HasBindingId_Public_Boolean_Object_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr))
+                    }))));
+        }
     }
 }

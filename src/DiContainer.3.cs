@@ -39,5 +39,34 @@ namespace Zenject
             // Il2CppSystem.Object and callers must cast it to the component type.
             return result == 0 ? null : new Il2CppSystem.Object(result);
         }
+
+        [CallerCount(0)]
+        public unsafe ConcreteIdBinderNonGeneric Bind(Il2CppReferenceArray<Il2CppSystem.Type> contractTypes)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exception = default;
+            nint* arguments = stackalloc nint[1];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(contractTypes);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bind_Public_ConcreteIdBinderNonGeneric_ArrayOf_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : new ConcreteIdBinderNonGeneric(result);
+        }
+
+        [CallerCount(0)]
+        public unsafe void BindInstances(Il2CppReferenceArray<Il2CppSystem.Object> instances)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exception = default;
+            nint* arguments = stackalloc nint[1];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(instances);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindInstances_Public_Void_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        private static readonly nint NativeMethodInfoPtr_InstantiatePrefabForComponentExplicit_Public_Object_Type_Object_List_1_TypeValuePair_InjectContext_Object_GameObjectCreationParameters_0;
+
+        private static readonly nint NativeMethodInfoPtr_Bind_Public_ConcreteIdBinderNonGeneric_ArrayOf_Type_0;
+
+        private static readonly nint NativeMethodInfoPtr_BindInstances_Public_Void_ArrayOf_Object_0;
     }
 }

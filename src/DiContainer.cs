@@ -3,6 +3,65 @@ namespace Zenject
     public partial class DiContainer : Il2CppSystem.Object
     {
         /// <summary>
+        /// Wraps an existing native container without running any native constructor.
+        /// </summary>
+        public DiContainer(global::System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static DiContainer()
+        {
+            global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.DiContainer>.NativeClassPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "DiContainer");
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.DiContainer>.NativeClassPtr);
+            global::System.IntPtr classPtr = global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.DiContainer>.NativeClassPtr;
+            // No metadata token for these methods is in the files, so each is looked up by its name,
+            // return type and parameter types; the generic ones are closed per call in their stores.
+            NativeMethodInfoPtr_CreateEmptyGameObject_Public_GameObject_GameObjectCreationParameters_InjectContext_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateEmptyGameObject", "UnityEngine.GameObject", "Zenject.GameObjectCreationParameters", "Zenject.InjectContext");
+            NativeMethodInfoPtr_CreateEmptyGameObject_Public_Virtual_Final_New_GameObject_String_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateEmptyGameObject", "UnityEngine.GameObject", "System.String");
+            NativeMethodInfoPtr_CreateTransformGroup_Private_GameObject_String_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateTransformGroup", "UnityEngine.GameObject", "System.String");
+            NativeMethodInfoPtr_GetContainerHeirarchyDistance_Private_Int32_DiContainer_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "GetContainerHeirarchyDistance", "System.Int32", "Zenject.DiContainer");
+            NativeMethodInfoPtr_GetDependencyContracts_Public_IEnumerable_1_Type_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "GetDependencyContracts", "System.Collections.Generic.IEnumerable<System.Type>", "System.Type");
+            NativeMethodInfoPtr_GetPrefabAsGameObject_Private_GameObject_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "GetPrefabAsGameObject", "UnityEngine.GameObject", "UnityEngine.Object");
+            NativeMethodInfoPtr_GetTransformGroup_Private_Transform_GameObjectCreationParameters_InjectContext_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "GetTransformGroup", "UnityEngine.Transform", "Zenject.GameObjectCreationParameters", "Zenject.InjectContext");
+            NativeMethodInfoPtr_InjectExplicitInternal_Private_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "InjectExplicitInternal", "System.Void", "System.Object", "System.Type", "System.Collections.Generic.List<Zenject.TypeValuePair>", "Zenject.InjectContext", "System.Object");
+            NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_List_1_TypeValuePair_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "InjectExplicit", "System.Void", "System.Object", "System.Collections.Generic.List<Zenject.TypeValuePair>");
+            NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "InjectExplicit", "System.Void", "System.Object", "System.Type", "System.Collections.Generic.List<Zenject.TypeValuePair>", "Zenject.InjectContext", "System.Object");
+            NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_Component_Type_GameObject_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "InstantiateComponent", "UnityEngine.Component", "System.Type", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "Instantiate", "System.Object", "System.Type");
+            NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_IEnumerable_1_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "Instantiate", "System.Object", "System.Type", "System.Collections.Generic.IEnumerable<System.Object>");
+            NativeMethodInfoPtr_TryGetDecoratorProvider_Private_IDecoratorProvider_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "TryGetDecoratorProvider", "Zenject.Internal.IDecoratorProvider", "System.Type");
+            NativeMethodInfoPtr_TryResolve_Public_Object_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "TryResolve", "System.Object", "System.Type");
+            NativeMethodInfoPtr_TryResolveId_Public_Object_Type_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "TryResolveId", "System.Object", "System.Type", "System.Object");
+            NativeMethodInfoPtr_ResolveAll_Public_IList_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "ResolveAll", "System.Collections.IList", "System.Type");
+            NativeMethodInfoPtr_ResolveIdAll_Public_IList_Type_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "ResolveIdAll", "System.Collections.IList", "System.Type", "System.Object");
+            NativeMethodInfoPtr_UnbindAll_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "UnbindAll", "System.Void");
+            NativeMethodInfoPtr_Unbind_Public_Boolean_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "Unbind", "System.Boolean", "System.Type");
+            NativeMethodInfoPtr_UnbindId_Public_Boolean_Type_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "UnbindId", "System.Boolean", "System.Type", "System.Object");
+            NativeMethodInfoPtr_UnbindInterfacesTo_Public_Void_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "UnbindInterfacesTo", "System.Void", "System.Type");
+            NativeMethodInfoPtr_Unbind_Public_Boolean_Type_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "Unbind", "System.Boolean", "System.Type", "System.Type");
+            NativeMethodInfoPtr_UnbindId_Public_Boolean_Type_Type_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "UnbindId", "System.Boolean", "System.Type", "System.Type", "System.Object");
+            NativeMethodInfoPtr_HasBinding_Public_Boolean_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "HasBinding", "System.Boolean", "System.Type");
+            NativeMethodInfoPtr_HasBindingId_Public_Boolean_Type_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "HasBindingId", "System.Boolean", "System.Type", "System.Object");
+            NativeMethodInfoPtr_HasBinding_Public_Boolean_InjectContext_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "HasBinding", "System.Boolean", "Zenject.InjectContext");
+            NativeMethodInfoPtr_InstantiatePrefabForComponentExplicit_Public_Object_Type_Object_List_1_TypeValuePair_InjectContext_Object_GameObjectCreationParameters_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "InstantiatePrefabForComponentExplicit", "System.Object", "System.Type", "UnityEngine.Object", "System.Collections.Generic.List<Zenject.TypeValuePair>", "Zenject.InjectContext", "System.Object", "Zenject.GameObjectCreationParameters");
+            NativeMethodInfoPtr_Bind_Public_ConcreteIdBinderNonGeneric_ArrayOf_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "Bind", "Zenject.ConcreteIdBinderNonGeneric", "System.Type[]");
+            NativeMethodInfoPtr_BindInstances_Public_Void_ArrayOf_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, false, "BindInstances", "System.Void", "System.Object[]");
+            NativeMethodInfoPtr_GetDependencyContracts_Public_IEnumerable_1_Type_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "GetDependencyContracts", "System.Collections.Generic.IEnumerable<System.Type>");
+            NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "Instantiate", "T");
+            NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_IEnumerable_1_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "Instantiate", "T", "System.Collections.Generic.IEnumerable<System.Object>");
+            NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "InstantiateComponent", "TContract", "UnityEngine.GameObject");
+            NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_IEnumerable_1_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "InstantiateComponent", "TContract", "UnityEngine.GameObject", "System.Collections.Generic.IEnumerable<System.Object>");
+            NativeMethodInfoPtr_TryResolveId_Public_TContract_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "TryResolveId", "TContract", "System.Object");
+            NativeMethodInfoPtr_ResolveAll_Public_List_1_TContract_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "ResolveAll", "System.Collections.Generic.List<TContract>");
+            NativeMethodInfoPtr_ResolveIdAll_Public_List_1_TContract_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "ResolveIdAll", "System.Collections.Generic.List<TContract>", "System.Object");
+            NativeMethodInfoPtr_Unbind_Public_Boolean_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "Unbind", "System.Boolean");
+            NativeMethodInfoPtr_UnbindId_Public_Boolean_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "UnbindId", "System.Boolean", "System.Object");
+            NativeMethodInfoPtr_UnbindInterfacesTo_Public_Void_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "UnbindInterfacesTo", "System.Void");
+            NativeMethodInfoPtr_HasBinding_Public_Boolean_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "HasBinding", "System.Boolean");
+            NativeMethodInfoPtr_HasBindingId_Public_Boolean_Object_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethod(classPtr, true, "HasBindingId", "System.Boolean", "System.Object");
+        }
+
+        /// <summary>
         /// Managed wrapper over the native TryGetDecoratorProvider: the contract type is passed as
         /// a raw pointer, and a zero result becomes null rather than a wrapper around nothing, so
         /// callers must null-check before use.
@@ -465,6 +524,114 @@ namespace Zenject
                 result = new global::UnityEngine.Component(cppObject);
             }
             return result;
+        }
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_CreateEmptyGameObject_Public_GameObject_GameObjectCreationParameters_InjectContext_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_CreateEmptyGameObject_Public_Virtual_Final_New_GameObject_String_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_CreateTransformGroup_Private_GameObject_String_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetContainerHeirarchyDistance_Private_Int32_DiContainer_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetDependencyContracts_Public_IEnumerable_1_Type_Type_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetPrefabAsGameObject_Private_GameObject_Object_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetTransformGroup_Private_Transform_GameObjectCreationParameters_InjectContext_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_InjectExplicitInternal_Private_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_List_1_TypeValuePair_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_Component_Type_GameObject_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_IEnumerable_1_Object_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_TryGetDecoratorProvider_Private_IDecoratorProvider_Type_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_GetDependencyContracts_Public_IEnumerable_1_Type_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_IEnumerable_1_Object_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_0;
+
+        private static readonly global::System.IntPtr NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_IEnumerable_1_Object_0;
+
+        private sealed class MethodInfoStoreGeneric_GetDependencyContracts_Public_IEnumerable_1_Type_0<TContract>
+        {
+            internal static System.IntPtr Pointer = global::UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new global::Il2CppSystem.Reflection.MethodInfo(
+                        global::UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_GetDependencyContracts_Public_IEnumerable_1_Type_0,
+                            global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new global::UnhollowerBaseLib.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
+                    {
+                        global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_0<T>
+        {
+            internal static System.IntPtr Pointer = global::UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new global::Il2CppSystem.Reflection.MethodInfo(
+                        global::UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_0,
+                            global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new global::UnhollowerBaseLib.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
+                    {
+                        global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<T>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_IEnumerable_1_Object_0<T>
+        {
+            internal static System.IntPtr Pointer = global::UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new global::Il2CppSystem.Reflection.MethodInfo(
+                        global::UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_T_IEnumerable_1_Object_0,
+                            global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new global::UnhollowerBaseLib.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
+                    {
+                        global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<T>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_0<TContract>
+        {
+            internal static System.IntPtr Pointer = global::UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new global::Il2CppSystem.Reflection.MethodInfo(
+                        global::UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_0,
+                            global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new global::UnhollowerBaseLib.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
+                    {
+                        global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_IEnumerable_1_Object_0<TContract>
+        {
+            internal static System.IntPtr Pointer = global::UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new global::Il2CppSystem.Reflection.MethodInfo(
+                        global::UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_IEnumerable_1_Object_0,
+                            global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.DiContainer>.NativeClassPtr))
+                    .MakeGenericMethod(new global::UnhollowerBaseLib.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[]
+                    {
+                        global::Il2CppSystem.Type.internal_from_handle(global::UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(global::UnhollowerBaseLib.Il2CppClassPointerStore<TContract>.NativeClassPtr))
+                    }))));
         }
     }
 }

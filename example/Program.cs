@@ -28,11 +28,18 @@ internal static unsafe class Program
             Console.WriteLine("FootIk handler moved by root motion");
             return IntPtr.Zero;
         });
+        // The game's container, with one binding: the FootIk handler for its type.
+        var container = new DiContainer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DiContainer>.NativeClassPtr));
+        IntPtr footIkType = IL2CPP.il2cpp_class_get_type(footIk);
+        NativeHost.Define(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DiContainer>.NativeClassPtr, false, "TryResolve", "System.Object", "System.Type"),
+            (self, args) => IL2CPP.il2cpp_class_from_type(new Il2CppSystem.Type(args[0]).TypeHandle.value) == footIk ? IL2CPP.il2cpp_object_new(footIk) : IntPtr.Zero);
 
         // The mod's part: it uses the wrappers only.
+        Il2CppSystem.Object resolved = container.TryResolve(Il2CppSystem.Type.internal_from_handle(footIkType));
+        Console.WriteLine($"Resolved a FootIk handler from the container: {resolved != null}");
         var manager = new AnimatorMoveHandlerManager();
         var handlerList = new Il2CppSystem.Collections.Generic.List<IAnimatorMoveHandler>();
-        handlerList.Add(new IAnimatorMoveHandler(IL2CPP.il2cpp_object_new(footIk)));
+        handlerList.Add(resolved.Cast<IAnimatorMoveHandler>());
         manager.Construct(handlerList);
         Console.WriteLine($"Handlers stored natively: {manager._handlers.Count}");
         manager.OnAnimatorMove();

@@ -165,9 +165,167 @@ namespace Zenject
             }
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr__BindContainer_k__BackingField;
+
+        private static readonly IntPtr NativeFieldInfoPtr__BindStatement_k__BackingField;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_BindStatement_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BindContainer_Protected_DiContainer_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_BindContainer_Private_Void_DiContainer_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_BindStatement_Protected_BindStatement_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_BindStatement_Private_Void_BindStatement_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_SubFinalizer_Protected_Void_IBindingFinalizer_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_AllParentTypes_Protected_IEnumerable_1_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ConcreteTypes_Protected_IEnumerable_1_Type_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNew_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromResolve_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromResolve_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromResolve_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Object_InjectSources_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromResolveAll_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromResolveAll_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromResolveAll_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Object_InjectSources_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromResolveInternal_Private_ScopeConcreteIdArgConditionCopyNonLazyBinder_Object_Boolean_InjectSources_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromSubContainerResolveAll_Public_SubContainerBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromSubContainerResolveAll_Public_SubContainerBinder_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromSubContainerResolve_Public_SubContainerBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromSubContainerResolve_Public_SubContainerBinder_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromSubContainerResolveInternal_Private_SubContainerBinder_Object_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromIFactoryBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Action_1_ConcreteBinderGeneric_1_IFactory_1_TContract_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsOn_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentOn_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsOn_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentOn_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsOnRoot_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentOnRoot_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewComponentOn_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewComponentOn_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_GameObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewComponentSibling_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewComponentOnRoot_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewComponentOnNewGameObject_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewComponentOnNewGameObject_Internal_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_GameObjectCreationParameters_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewComponentOnNewPrefabResource_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewComponentOnNewPrefabResource_Internal_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_String_GameObjectCreationParameters_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewComponentOnNewPrefab_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewComponentOnNewPrefab_Internal_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_Object_GameObjectCreationParameters_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentInNewPrefab_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentInNewPrefab_Internal_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_Object_GameObjectCreationParameters_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsInNewPrefab_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsInNewPrefab_Internal_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_Object_GameObjectCreationParameters_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentInNewPrefabResource_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentInNewPrefabResource_Internal_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_String_GameObjectCreationParameters_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsInNewPrefabResource_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsInNewPrefabResource_Internal_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_String_GameObjectCreationParameters_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewScriptableObject_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_ScriptableObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromScriptableObject_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_ScriptableObject_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromScriptableObjectInternal_Private_ScopeConcreteIdArgConditionCopyNonLazyBinder_ScriptableObject_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromNewScriptableObjectResource_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromScriptableObjectResource_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromScriptableObjectResourceInternal_Private_ScopeConcreteIdArgConditionCopyNonLazyBinder_String_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromResource_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromResources_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentInChildren_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsInChildrenBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Boolean_Func_2_Component_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentInParents_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsInParents_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentSibling_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsSibling_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentInHierarchy_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromComponentsInHierarchyBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_Component_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromMethodUntyped_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromMethodMultipleUntyped_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_IEnumerable_1_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromMethodBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_TConcrete_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromMethodMultipleBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_IEnumerable_1_TConcrete_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromResolveGetterBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Object_Func_2_TObj_TResult_InjectSources_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FromInstanceBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__FromNewComponentSibling_b__37_0_Private_IProvider_DiContainer_Type_0;
+
         [ObfuscatedName("Zenject.FromBinder/<>c__DisplayClass22_0")]
         public sealed partial class __c__DisplayClass22_0 : Il2CppSystem.Object
         {
+            public __c__DisplayClass22_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            static __c__DisplayClass22_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FromBinder>.NativeClassPtr, "<>c__DisplayClass22_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr);
+                // No token for the closure's members is in the files, so each is looked up by name.
+                NativeFieldInfoPtr_subIdentifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, "subIdentifier");
+                NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, "source");
+                NativeFieldInfoPtr_matchAll = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, "matchAll");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__FromResolveInternal_b__0_Internal_IProvider_DiContainer_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr, false, "<FromResolveInternal>b__0", "Zenject.IProvider", "Zenject.DiContainer", "System.Type");
+            }
+
             [CallerCount(1583)]
             public unsafe __c__DisplayClass22_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr))
             {
@@ -184,7 +342,7 @@ namespace Zenject
 
             /// <summary>
             /// Handles resolved for the closure's lambda, its three captured fields and its
-            /// constructor. The values are assigned outside the code shown here.
+            /// constructor. The static constructor above assigns them.
             /// </summary>
             private static readonly IntPtr NativeMethodInfoPtr__FromResolveInternal_b__0_Internal_IProvider_DiContainer_Type_0;
 

@@ -40,5 +40,32 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L, RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 334356, XrefRangeStart = 334353)]
         public unsafe IProvider _FromNewComponentSibling_b__37_0(DiContainer container, Il2CppSystem.Type type) { UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); nint exc = default; nint* fixed_method_arr = stackalloc nint[2]; *fixed_method_arr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(container); *(fixed_method_arr + 1) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(type); nint ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FromNewComponentSibling_b__37_0_Private_IProvider_DiContainer_Type_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)fixed_method_arr, ref exc); UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc); nint handle = ret; if (ret == (nint)0) return null; return new Zenject.IProvider(handle); }
 
+        private sealed class MethodInfoStoreGeneric_FromMethodBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_TConcrete_0<TConcrete>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_FromMethodBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_TConcrete_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.FromBinder>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TConcrete>.NativeClassPtr))
+                    }))));
+        }
+
+        private sealed class MethodInfoStoreGeneric_FromMethodMultipleBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_IEnumerable_1_TConcrete_0<TConcrete>
+        {
+            internal static System.IntPtr Pointer = UnhollowerBaseLib.IL2CPP.il2cpp_method_get_from_reflection(
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+                    new Il2CppSystem.Reflection.MethodInfo(
+                        UnhollowerBaseLib.IL2CPP.il2cpp_method_get_object(
+                            NativeMethodInfoPtr_FromMethodMultipleBase_Protected_ScopeConcreteIdArgConditionCopyNonLazyBinder_Func_2_InjectContext_IEnumerable_1_TConcrete_0,
+                            UnhollowerBaseLib.Il2CppClassPointerStore<Zenject.FromBinder>.NativeClassPtr))
+                    .MakeGenericMethod(new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+                    {
+                        Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<TConcrete>.NativeClassPtr))
+                    }))));
+        }
     }
 }

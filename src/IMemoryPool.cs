@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Zenject;
 
-public class IMemoryPool<TValue> : Il2CppObjectBase
+public class IMemoryPool<TValue> : IDespawnableMemoryPool<TValue>
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Spawn_Public_Abstract_Virtual_New_TValue_0;
 

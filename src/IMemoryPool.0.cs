@@ -1,0 +1,17 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Zenject
+{
+    public class IMemoryPool : Il2CppObjectBase
+    {
+        static IMemoryPool()
+        {
+            Il2CppClassPointerStore<IMemoryPool>.NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "IMemoryPool");
+        }
+
+        public IMemoryPool(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -9,6 +9,15 @@ namespace UnhollowerBaseLib
         private const int LengthOffset = 16;
         private const int FirstElement = 24;
 
+        // As in the wrapper library, the array type registers the native class of T[] (here: Array
+        // closed over T), so a generic wrapper can be closed over it.
+        static Il2CppArrayBase()
+        {
+            IntPtr element = Il2CppClassPointerStore<T>.NativeClassPtr;
+            if (element != IntPtr.Zero)
+                Il2CppClassPointerStore<Il2CppArrayBase<T>>.NativeClassPtr = IL2CPP.CloseClass(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Array"), new[] { element });
+        }
+
         public Il2CppArrayBase(IntPtr pointer) : base(pointer)
         {
         }

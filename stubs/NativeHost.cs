@@ -12,7 +12,7 @@ namespace StandIn
 
         public static void Define(IntPtr method, Body body)
         {
-            lock (IL2CPP.Bodies) IL2CPP.Bodies[method] = body;
+            lock (IL2CPP.Gate) IL2CPP.Bodies[method] = body;
         }
 
         /// <summary>The same closed method that MethodInfo.MakeGenericMethod gives for these classes.</summary>

@@ -30,7 +30,7 @@ namespace UnhollowerBaseLib
         private const int FieldSlot = 16;
         private const int MaxFields = 256;
 
-        private static readonly object Gate = new object();
+        internal static readonly object Gate = new object();
         private static readonly Dictionary<string, IntPtr> Handles = new Dictionary<string, IntPtr>();
         private static readonly Dictionary<IntPtr, ClassInfo> Classes = new Dictionary<IntPtr, ClassInfo>();
         private static readonly Dictionary<IntPtr, IntPtr> TypeToClass = new Dictionary<IntPtr, IntPtr>();

@@ -18,7 +18,7 @@ namespace UnhollowerBaseLib
             else
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
             if (type.IsValueType && NativeClassPtr != IntPtr.Zero)
-                lock (IL2CPP.ValueSizes) IL2CPP.ValueSizes[NativeClassPtr] = Unsafe.SizeOf<T>();
+                lock (IL2CPP.Gate) IL2CPP.ValueSizes[NativeClassPtr] = Unsafe.SizeOf<T>();
         }
     }
 }

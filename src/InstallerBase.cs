@@ -7,9 +7,18 @@ namespace Zenject
     public abstract class InstallerBase : Il2CppSystem.Object
     {
         /// <summary>
-        /// Never assigned here, so Container stays null unless set from outside this class.
+        /// The native field, which the native container sets when it injects the installer.
         /// </summary>
-        DiContainer _container;
+        unsafe DiContainer _container
+        {
+            get
+            {
+                IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__container));
+                return intPtr != default ? new DiContainer(intPtr) : null;
+            }
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr__container;
 
         protected DiContainer Container
         {
@@ -35,6 +44,7 @@ namespace Zenject
         static InstallerBase()
         {
             Il2CppClassPointerStore<InstallerBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject.dll", "Zenject", "InstallerBase");
+            NativeFieldInfoPtr__container = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InstallerBase>.NativeClassPtr, "_container");
             // No token for InstallBindings is in the files; it is looked up by name and return type.
             NativeMethodInfoPtr_InstallBindings_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InstallerBase>.NativeClassPtr, false, "InstallBindings", "System.Void");
         }

@@ -37,6 +37,7 @@ namespace Zenject
             // throws.
             var gameObject = (TDerived)container.
                 InstantiateComponentOnNewPrefabResource(resourcePath, gameObjectInfo, extraArgs);
+            gameObject.InstallBindings();
 
             return gameObject;
         }

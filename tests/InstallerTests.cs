@@ -12,6 +12,8 @@ namespace Zenject.Tests
         static GameInstaller() => Il2CppClassPointerStore<GameInstaller>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.dll", "Game", "GameInstaller");
 
         public GameInstaller(IntPtr pointer) : base(pointer) { }
+
+        public DiContainer BoundContainer => Container;
     }
 
     public unsafe class InstallerTests
@@ -32,6 +34,8 @@ namespace Zenject.Tests
             NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(GameClass("HeroInstaller"), 100664696), (self, args) => { ran.Add("interface"); return IntPtr.Zero; });
             NativeHost.Define(IL2CPP.GetIl2CppMethod(GameClass("HeroInstaller"), false, "InstallBindings", "System.Void"), (self, args) => { ran.Add("base"); return IntPtr.Zero; });
             NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(GameClass("HeroInstaller"), 100664697), (self, args) => Host.Box(true));
+            var game = new GameInstaller(Host.NewGameObject("GameInstaller"));
+            *Host.Field<InstallerBase>(game.Pointer, "_container") = container.Pointer;
 
             Installer<GameInstaller>.Install(container);
             var installer = new AnimatorInstaller(animator);
@@ -40,6 +44,7 @@ namespace Zenject.Tests
             new Installer(hero).InstallBindings();
 
             Assert.Equal(container.Pointer, installed);
+            Assert.Equal(container.Pointer, game.BoundContainer.Pointer);
             Assert.Equal(animator.Pointer, installer._animator.Pointer);
             Assert.Equal(new[] { "animator", "interface", "base" }, ran);
             Assert.True(new IInstaller(hero).IsEnabled);

@@ -26,9 +26,9 @@ namespace UnhollowerBaseLib
             public IntPtr Open;
         }
 
-        private const int HeaderSize = 16;
-        private const int FieldSlot = 16;
-        private const int MaxFields = 256;
+        internal const int HeaderSize = 16;
+        internal const int FieldSlot = 16;
+        internal const int MaxFields = 256;
 
         internal static readonly object Gate = new object();
         private static readonly Dictionary<string, IntPtr> Handles = new Dictionary<string, IntPtr>();

@@ -26,7 +26,7 @@ namespace UnhollowerBaseLib
         {
             IntPtr klass = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Array");
             IntPtr array = IL2CPP.il2cpp_object_new(klass);
-            if (FirstElement + IntPtr.Size * length > 16 + 16 * 256) throw new NotSupportedException("stand-in arrays hold 500 elements at most");
+            if (FirstElement + IntPtr.Size * length > IL2CPP.HeaderSize + IL2CPP.FieldSlot * IL2CPP.MaxFields) throw new NotSupportedException("stand-in arrays hold 500 elements at most");
             *(int*)(array + LengthOffset) = length;
             return array;
         }

@@ -17,7 +17,7 @@ namespace Zenject
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Factory<TParam1, TValue>>.NativeClassPtr))
         {
             nint exc = default;
-            nint mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -24,14 +24,13 @@ namespace Zenject
                 // pointer is passed again as the instance argument to the invoke.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                nint mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParamTypes_Protected_Virtual_Final_IEnumerable_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ParamTypes_Protected_Virtual_Final_IEnumerable_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 // A managed exception raised natively is rethrown here, before the returned
                 // pointer is read, so a failed call never yields a half-built wrapper.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint intPtr = mem;
                 // A null native result becomes a managed null rather than a wrapper around pointer
                 // zero.
-                return (intPtr == 0) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type>(intPtr);
+                return (result == 0) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type>(result);
             }
         }
 
@@ -45,7 +44,7 @@ namespace Zenject
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlaceholderFactory<TParam1, TValue>>.NativeClassPtr))
         {
             nint exc = default;
-            nint mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -120,7 +119,7 @@ namespace Zenject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                nint mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -129,11 +128,11 @@ namespace Zenject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                nint mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native invoke returns the bool boxed, so it is unboxed and read in place. A
                 // null result here would mean reading through a null pointer.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(mem);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             public unsafe global::Il2CppSystem.Type System_Collections_Generic_IEnumerator_System_Type__Current
@@ -143,12 +142,11 @@ namespace Zenject
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    nint mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    nint intPtr = mem;
                     // The same value as __2__current, but fetched through the interface getter
                     // rather than by reading the field directly.
-                    return (intPtr == 0) ? null : new global::Il2CppSystem.Type(intPtr);
+                    return (result == 0) ? null : new global::Il2CppSystem.Type(result);
                 }
             }
 
@@ -157,7 +155,7 @@ namespace Zenject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                nint mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -168,10 +166,9 @@ namespace Zenject
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    nint mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
-                    nint intPtr = mem;
-                    return (intPtr == 0) ? null : new global::Il2CppSystem.Object(intPtr);
+                    return (result == 0) ? null : new global::Il2CppSystem.Object(result);
                 }
             }
 
@@ -180,10 +177,9 @@ namespace Zenject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                nint mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint intPtr = mem;
-                return (intPtr == 0) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerator<global::Il2CppSystem.Type>(intPtr);
+                return (result == 0) ? null : new global::Il2CppSystem.Collections.Generic.IEnumerator<global::Il2CppSystem.Type>(result);
             }
 
             [CallerCount(0)]
@@ -191,10 +187,9 @@ namespace Zenject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                nint mem = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                nint intPtr = mem;
-                return (intPtr == 0) ? null : new global::Il2CppSystem.Collections.IEnumerator(intPtr);
+                return (result == 0) ? null : new global::Il2CppSystem.Collections.IEnumerator(result);
             }
 
             static _get_ParamTypes_d__2()
@@ -238,12 +233,12 @@ namespace Zenject
                     // Reads the int in place at the field offset inside the native object. No copy
                     // is made, so a write through the setter is seen by the native iterator at
                     // once.
-                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     return *(int*)(void*)ptr;
                 }
                 set
                 {
-                    *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -256,7 +251,7 @@ namespace Zenject
             {
                 get
                 {
-                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     nint intPtr = *(nint*)(void*)ptr;
                     return (intPtr == 0) ? null : new global::Il2CppSystem.Type(intPtr);
                 }
@@ -278,12 +273,12 @@ namespace Zenject
             {
                 get
                 {
-                    nint ptr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
+                    nint ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
                     return *(int*)(void*)ptr;
                 }
                 set
                 {
-                    *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
                 }
             }
         }

@@ -11,9 +11,8 @@ namespace Zenject
 		{
 			IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr* args = null;
 			// The native constructor takes no arguments, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>.NativeMethodInfoPtr__ctor_Public_Void_0, ptr, (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>.NativeMethodInfoPtr__ctor_Public_Void_0, ptr, null, ref intPtr);
 			// A native exception is reported through the out pointer and rethrown here as a
 			// managed exception; without this check a failed constructor would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -49,8 +48,7 @@ namespace Zenject
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* args = null;
-				IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, (void**)args, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, ptr, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -59,8 +57,7 @@ namespace Zenject
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* args = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, (void**)args, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, ptr, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
 			}
@@ -77,10 +74,8 @@ namespace Zenject
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
-					IntPtr* args = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_Type_0, ptr, (void**)args, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_Type_0, ptr, null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr4 = intPtr3;
 					Il2CppSystem.Type result;
 					// A zero pointer means a native null and must not be wrapped.
 					if (intPtr3 == IntPtr.Zero)
@@ -89,7 +84,7 @@ namespace Zenject
 					}
 					else
 					{
-						result = new Il2CppSystem.Type(intPtr4);
+						result = new Il2CppSystem.Type(intPtr3);
 					}
 					return result;
 				}
@@ -100,8 +95,7 @@ namespace Zenject
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* args = null;
-				IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, (void**)args, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, ptr, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -112,10 +106,8 @@ namespace Zenject
 				{
 					IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
-					IntPtr* args = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0, ptr, (void**)args, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0, ptr, null, ref intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-					IntPtr intPtr4 = intPtr3;
 					Il2CppSystem.Object result;
 					if (intPtr3 == IntPtr.Zero)
 					{
@@ -123,7 +115,7 @@ namespace Zenject
 					}
 					else
 					{
-						result = new Il2CppSystem.Object(intPtr4);
+						result = new Il2CppSystem.Object(intPtr3);
 					}
 					return result;
 				}
@@ -134,10 +126,8 @@ namespace Zenject
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* args = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0, ptr, (void**)args, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0, ptr, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr4 = intPtr3;
 				Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Type> result;
 				if (intPtr3 == IntPtr.Zero)
 				{
@@ -145,7 +135,7 @@ namespace Zenject
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Type>(intPtr4);
+					result = new Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Type>(intPtr3);
 				}
 				return result;
 			}
@@ -155,10 +145,8 @@ namespace Zenject
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* args = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, (void**)args, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>._get_ParamTypes_d__2.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, ptr, null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr4 = intPtr3;
 				Il2CppSystem.Collections.IEnumerator result;
 				if (intPtr3 == IntPtr.Zero)
 				{
@@ -166,7 +154,7 @@ namespace Zenject
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.IEnumerator(intPtr4);
+					result = new Il2CppSystem.Collections.IEnumerator(intPtr3);
 				}
 				return result;
 			}
@@ -302,11 +290,9 @@ namespace Zenject
 			{
 				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr* args = null;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>.NativeMethodInfoPtr_get_ParamTypes_Protected_Virtual_Final_IEnumerable_1_Type_0, ptr, (void**)args, ref intPtr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TValue>.NativeMethodInfoPtr_get_ParamTypes_Protected_Virtual_Final_IEnumerable_1_Type_0, ptr, null, ref intPtr);
 				// Rethrows any native exception before the return value is used.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = value;
 				Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Type> result;
 				if (value == IntPtr.Zero)
 				{
@@ -314,7 +300,7 @@ namespace Zenject
 				}
 				else
 				{
-					result = new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Type>(intPtr3);
+					result = new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Type>(value);
 				}
 				return result;
 			}

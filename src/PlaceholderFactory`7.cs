@@ -12,19 +12,17 @@ namespace Zenject {
             get {
                 // This call throws when the wrapper has no native object, so a collected or
                 // never-bound instance fails here before any invoke.
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                nint a = default;
-                nint* a2 = null;
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exception = default;
                 // The getter takes no arguments, so a null argument array is passed; any native
                 // exception comes back through the out slot rather than being thrown.
-                nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TValue>.NativeMethodInfoPtr_get_ParamTypes_Protected_Virtual_Final_IEnumerable_1_Type_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)a2, ref a);
+                nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TValue>.NativeMethodInfoPtr_get_ParamTypes_Protected_Virtual_Final_IEnumerable_1_Type_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // Native exceptions are rethrown as managed ones here; the returned pointer is
                 // only used once this check passes.
-                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-                nint intPtr = num;
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer from native code becomes null instead of a wrapper over an empty
                 // handle.
-                return (intPtr == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Type>(intPtr);
+                return (result == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Type>(result);
             }
         }
 
@@ -34,12 +32,11 @@ namespace Zenject {
         /// </summary>
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe PlaceholderFactory() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TValue>>.NativeClassPtr)) {
-            nint a = default;
-            nint* a2 = null;
-            nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TValue>.NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)a2, ref a);
+            nint exception = default;
+            UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(PlaceholderFactory<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TValue>.NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             // If the native constructor throws, the managed wrapper already exists and holds the
             // half-built native object.
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         static PlaceholderFactory() {
@@ -103,21 +100,19 @@ namespace Zenject {
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
             public unsafe void System_IDisposable_Dispose() {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                nint a = default;
-                nint* a2 = null;
-                nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)a2, ref a);
-                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exception = default;
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
             public unsafe bool MoveNext() {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                nint a = default;
-                nint* a2 = null;
-                nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)a2, ref a);
-                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-                nint value = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(num);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exception = default;
+                nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
+                nint value = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
                 // The native call returns a boxed bool; it is unboxed and its first byte read, so
                 // any nonzero byte counts as true.
                 return *(sbyte*)value != 0;
@@ -126,60 +121,51 @@ namespace Zenject {
             public unsafe Il2CppSystem.Type System_Collections_Generic_IEnumerator_System_Type__Current {
                 [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
                 get {
-                    UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                    nint a = default;
-                    nint* a2 = null;
-                    nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_Type_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)a2, ref a);
-                    UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-                    nint intPtr = num;
+                    UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint exception = default;
+                    nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_Type_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Returns null when the native iterator has no current element set.
-                    return (intPtr == 0) ? null : new Il2CppSystem.Type(intPtr);
+                    return (result == 0) ? null : new Il2CppSystem.Type(result);
                 }
             }
 
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
             public unsafe void System_Collections_IEnumerator_Reset() {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                nint a = default;
-                nint* a2 = null;
-                nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)a2, ref a);
-                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exception = default;
+                UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current {
                 [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
                 get {
-                    UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                    nint a = default;
-                    nint* a2 = null;
-                    nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)a2, ref a);
-                    UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-                    nint intPtr = num;
+                    UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint exception = default;
+                    nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The non-generic Current yields the same element as a plain object wrapper.
-                    return (intPtr == 0) ? null : new Il2CppSystem.Object(intPtr);
+                    return (result == 0) ? null : new Il2CppSystem.Object(result);
                 }
             }
 
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
             public unsafe Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Type> System_Collections_Generic_IEnumerable_System_Type__GetEnumerator() {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                nint a = default;
-                nint* a2 = null;
-                nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)a2, ref a);
-                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-                nint intPtr = num;
-                return (intPtr == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Type>(intPtr);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exception = default;
+                nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return (result == 0) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Il2CppSystem.Type>(result);
             }
 
             [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
             public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() {
-                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                nint a = default;
-                nint* a2 = null;
-                nint num = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)a2, ref a);
-                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(a);
-                nint intPtr = num;
-                return (intPtr == 0) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exception = default;
+                nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return (result == 0) ? null : new Il2CppSystem.Collections.IEnumerator(result);
             }
 
             static _get_ParamTypes_d__2() {
@@ -234,12 +220,12 @@ namespace Zenject {
             /// </summary>
             public unsafe int __1__state {
                 get {
-                    nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                    nint fieldPtr = (nint)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
                     // The offset is looked up on every access, not cached.
-                    return *(int*)(void*)num;
+                    return *(int*)(void*)fieldPtr;
                 }
                 set {
-                    *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+                    *(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
                 }
             }
 
@@ -248,16 +234,16 @@ namespace Zenject {
             /// </summary>
             public unsafe Il2CppSystem.Type __2__current {
                 get {
-                    nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-                    nint intPtr = *(nint*)(void*)num;
+                    nint fieldPtr = (nint)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                    nint intPtr = *(nint*)(void*)fieldPtr;
                     return (intPtr == 0) ? null : new Il2CppSystem.Type(intPtr);
                 }
                 set {
-                    nint intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
+                    nint intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The native field is written through the GC write barrier rather than a raw
                     // store so the collector sees the new reference; a null value stores a zero
                     // pointer, which the getter maps back to null.
-                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -266,11 +252,11 @@ namespace Zenject {
             /// </summary>
             public unsafe int __l__initialThreadId {
                 get {
-                    nint num = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
-                    return *(int*)(void*)num;
+                    nint fieldPtr = (nint)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId));
+                    return *(int*)(void*)fieldPtr;
                 }
                 set {
-                    *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
+                    *(int*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId)) = value;
                 }
             }
         }

@@ -25,7 +25,7 @@ namespace Zenject
             // The native constructor runs on an object already allocated by il2cpp_object_new in
             // the chained constructor, so the managed wrapper and the native instance are the same
             // object from this point on.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // A native exception is captured in intPtr rather than thrown across the boundary; it
             // is rethrown here as a managed exception before the constructor returns.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -43,7 +43,7 @@ namespace Zenject
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero native return maps to null instead of a wrapper around a zero pointer, so
             // callers can test the result for null.
-            return (intPtr2 != (IntPtr)0) ? new ScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2) : null;
+            return (intPtr2 != 0) ? new ScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2) : null;
         }
         [CallerCount(0)]
         public unsafe NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder ByNewGameObjectMethod(Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10> installerMethod)
@@ -54,7 +54,7 @@ namespace Zenject
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(installerMethod);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ByNewGameObjectMethod_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_Action_11_DiContainer_TParam1_TParam2_TParam3_TParam4_TParam5_TParam6_TParam7_TParam8_TParam9_TParam10_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 != (IntPtr)0) ? new NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2) : null;
+            return (intPtr2 != 0) ? new NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2) : null;
         }
         [CallerCount(0)]
         public unsafe NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder ByNewPrefabMethod(UnityEngine.Object prefab, Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10> installerMethod)
@@ -67,7 +67,7 @@ namespace Zenject
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(installerMethod);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ByNewPrefabMethod_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_Object_Action_11_DiContainer_TParam1_TParam2_TParam3_TParam4_TParam5_TParam6_TParam7_TParam8_TParam9_TParam10_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 != (IntPtr)0) ? new NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2) : null;
+            return (intPtr2 != 0) ? new NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2) : null;
         }
         [CallerCount(0)]
         public unsafe NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder ByNewPrefabResourceMethod(string resourcePath, Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10> installerMethod)
@@ -81,7 +81,7 @@ namespace Zenject
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(installerMethod);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ByNewPrefabResourceMethod_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_String_Action_11_DiContainer_TParam1_TParam2_TParam3_TParam4_TParam5_TParam6_TParam7_TParam8_TParam9_TParam10_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 != (IntPtr)0) ? new NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2) : null;
+            return (intPtr2 != 0) ? new NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2) : null;
         }
         static FactorySubContainerBinder()
         {
@@ -164,7 +164,7 @@ namespace Zenject
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ByMethod_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (intPtr != (IntPtr)0) ? new IProvider(intPtr) : null;
+                return (intPtr != 0) ? new IProvider(intPtr) : null;
             }
 
             static __c__DisplayClass1_0()
@@ -211,7 +211,7 @@ namespace Zenject
                     // the field holds a native object pointer that is read directly.
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TContract>(intPtr2) : null;
+                    return (intPtr2 != 0) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TContract>(intPtr2) : null;
                 }
                 set
                 {
@@ -229,7 +229,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_subcontainerBindInfo));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new SubContainerCreatorBindInfo(intPtr2) : null;
+                    return (intPtr2 != 0) ? new SubContainerCreatorBindInfo(intPtr2) : null;
                 }
                 set
                 {
@@ -245,7 +245,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_installerMethod));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10>(intPtr2) : null;
+                    return (intPtr2 != 0) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10>(intPtr2) : null;
                 }
                 set
                 {
@@ -286,7 +286,7 @@ namespace Zenject
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ByNewGameObjectMethod_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (intPtr != (IntPtr)0) ? new IProvider(intPtr) : null;
+                return (intPtr != 0) ? new IProvider(intPtr) : null;
             }
 
             static __c__DisplayClass2_0()
@@ -327,7 +327,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TContract>(intPtr2) : null;
+                    return (intPtr2 != 0) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TContract>(intPtr2) : null;
                 }
                 set
                 {
@@ -343,7 +343,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameObjectInfo));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new GameObjectCreationParameters(intPtr2) : null;
+                    return (intPtr2 != 0) ? new GameObjectCreationParameters(intPtr2) : null;
                 }
                 set
                 {
@@ -359,7 +359,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_installerMethod));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10>(intPtr2) : null;
+                    return (intPtr2 != 0) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10>(intPtr2) : null;
                 }
                 set
                 {
@@ -400,7 +400,7 @@ namespace Zenject
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ByNewPrefabMethod_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (intPtr != (IntPtr)0) ? new IProvider(intPtr) : null;
+                return (intPtr != 0) ? new IProvider(intPtr) : null;
             }
 
             static __c__DisplayClass3_0()
@@ -442,7 +442,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TContract>(intPtr2) : null;
+                    return (intPtr2 != 0) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TContract>(intPtr2) : null;
                 }
                 set
                 {
@@ -458,7 +458,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_prefab));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new UnityEngine.Object(intPtr2) : null;
+                    return (intPtr2 != 0) ? new UnityEngine.Object(intPtr2) : null;
                 }
                 set
                 {
@@ -474,7 +474,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameObjectInfo));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new GameObjectCreationParameters(intPtr2) : null;
+                    return (intPtr2 != 0) ? new GameObjectCreationParameters(intPtr2) : null;
                 }
                 set
                 {
@@ -490,7 +490,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_installerMethod));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10>(intPtr2) : null;
+                    return (intPtr2 != 0) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10>(intPtr2) : null;
                 }
                 set
                 {
@@ -531,7 +531,7 @@ namespace Zenject
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ByNewPrefabResourceMethod_b__0_Internal_IProvider_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (intPtr != (IntPtr)0) ? new IProvider(intPtr) : null;
+                return (intPtr != 0) ? new IProvider(intPtr) : null;
             }
 
             static __c__DisplayClass4_0()
@@ -573,7 +573,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TContract>(intPtr2) : null;
+                    return (intPtr2 != 0) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TContract>(intPtr2) : null;
                 }
                 set
                 {
@@ -608,7 +608,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gameObjectInfo));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new GameObjectCreationParameters(intPtr2) : null;
+                    return (intPtr2 != 0) ? new GameObjectCreationParameters(intPtr2) : null;
                 }
                 set
                 {
@@ -624,7 +624,7 @@ namespace Zenject
                 {
                     IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_installerMethod));
                     IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-                    return (intPtr2 != (IntPtr)0) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10>(intPtr2) : null;
+                    return (intPtr2 != 0) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10>(intPtr2) : null;
                 }
                 set
                 {

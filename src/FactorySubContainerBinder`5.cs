@@ -32,7 +32,7 @@ namespace Zenject
             ptr[3] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(subIdentifier);
             // intPtr receives any managed exception the native constructor throws. The returned
             // pointer is ignored because a constructor returns nothing.
-            IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // This rethrows a native exception on the managed side. Without it a failed
             // construction would leave a half-built wrapper with no error.
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -49,7 +49,6 @@ namespace Zenject
             *ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(installerMethod);
             IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr_ByMethod_Public_ScopeConcreteIdArgConditionCopyNonLazyBinder_Action_5_DiContainer_TParam1_TParam2_TParam3_TParam4_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             global::Zenject.ScopeConcreteIdArgConditionCopyNonLazyBinder result;
             // A zero return pointer maps to null, not to a wrapper around address zero. The same
             // rule holds in every wrapper below.
@@ -59,7 +58,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::Zenject.ScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr3);
+                result = new global::Zenject.ScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2);
             }
             return result;
         }
@@ -73,7 +72,6 @@ namespace Zenject
             *ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(installerMethod);
             IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr_ByNewGameObjectMethod_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_Action_5_DiContainer_TParam1_TParam2_TParam3_TParam4_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             global::Zenject.NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -81,7 +79,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::Zenject.NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr3);
+                result = new global::Zenject.NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2);
             }
             return result;
         }
@@ -98,7 +96,6 @@ namespace Zenject
             ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(installerMethod);
             IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr_ByNewPrefabMethod_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_Object_Action_5_DiContainer_TParam1_TParam2_TParam3_TParam4_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             global::Zenject.NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -106,7 +103,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::Zenject.NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr3);
+                result = new global::Zenject.NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2);
             }
             return result;
         }
@@ -121,7 +118,6 @@ namespace Zenject
             ptr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(installerMethod);
             IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.NativeMethodInfoPtr_ByNewPrefabResourceMethod_Public_NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder_String_Action_5_DiContainer_TParam1_TParam2_TParam3_TParam4_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             global::Zenject.NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder result;
             if (intPtr2 == IntPtr.Zero)
             {
@@ -129,7 +125,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::Zenject.NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr3);
+                result = new global::Zenject.NameTransformScopeConcreteIdArgConditionCopyNonLazyBinder(intPtr2);
             }
             return result;
         }
@@ -198,8 +194,7 @@ namespace Zenject
                 IntPtr intPtr = IntPtr.Zero;
                 // A null argument array is valid here because the native constructor takes no
                 // parameters.
-                IntPtr* ptr = null;
-                IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass1_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             
@@ -212,7 +207,6 @@ namespace Zenject
                 *ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(container);
                 IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass1_0.NativeMethodInfoPtr__ByMethod_b__0_Internal_IProvider_DiContainer_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 global::Zenject.IProvider result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -220,7 +214,7 @@ namespace Zenject
                 }
                 else
                 {
-                    result = new global::Zenject.IProvider(intPtr3);
+                    result = new global::Zenject.IProvider(intPtr2);
                 }
                 return result;
             }
@@ -370,8 +364,7 @@ namespace Zenject
             public unsafe __c__DisplayClass2_0() : this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass2_0>.NativeClassPtr))
             {
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr* ptr = null;
-                IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass2_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             
@@ -384,7 +377,6 @@ namespace Zenject
                 *ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(container);
                 IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass2_0.NativeMethodInfoPtr__ByNewGameObjectMethod_b__0_Internal_IProvider_DiContainer_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 global::Zenject.IProvider result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -392,7 +384,7 @@ namespace Zenject
                 }
                 else
                 {
-                    result = new global::Zenject.IProvider(intPtr3);
+                    result = new global::Zenject.IProvider(intPtr2);
                 }
                 return result;
             }
@@ -526,8 +518,7 @@ namespace Zenject
             public unsafe __c__DisplayClass3_0() : this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass3_0>.NativeClassPtr))
             {
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr* ptr = null;
-                IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass3_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             
@@ -540,7 +531,6 @@ namespace Zenject
                 *ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(container);
                 IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass3_0.NativeMethodInfoPtr__ByNewPrefabMethod_b__0_Internal_IProvider_DiContainer_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 global::Zenject.IProvider result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -548,7 +538,7 @@ namespace Zenject
                 }
                 else
                 {
-                    result = new global::Zenject.IProvider(intPtr3);
+                    result = new global::Zenject.IProvider(intPtr2);
                 }
                 return result;
             }
@@ -706,8 +696,7 @@ namespace Zenject
             public unsafe __c__DisplayClass4_0() : this(global::UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass4_0>.NativeClassPtr))
             {
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr* ptr = null;
-                IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass4_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             
@@ -720,7 +709,6 @@ namespace Zenject
                 *ptr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(container);
                 IntPtr intPtr2 = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(global::Zenject.FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TContract>.__c__DisplayClass4_0.NativeMethodInfoPtr__ByNewPrefabResourceMethod_b__0_Internal_IProvider_DiContainer_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr3 = intPtr2;
                 global::Zenject.IProvider result;
                 if (intPtr2 == IntPtr.Zero)
                 {
@@ -728,7 +716,7 @@ namespace Zenject
                 }
                 else
                 {
-                    result = new global::Zenject.IProvider(intPtr3);
+                    result = new global::Zenject.IProvider(intPtr2);
                 }
                 return result;
             }

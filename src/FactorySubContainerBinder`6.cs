@@ -82,7 +82,7 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr))
         {
             IntPtr exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -105,12 +105,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TContract> __4__this
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr___4__this);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr___4__this);
                 IntPtr nativeClassStructPointer = *(IntPtr*)fieldAddress;
                 return ((nativeClassStructPointer != IntPtr.Zero) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>(nativeClassStructPointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 // Stores go through the GC write barrier, so the native collector sees the new
                 // reference. A plain pointer write could let it free the referenced object.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
@@ -120,12 +120,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe SubContainerCreatorBindInfo subcontainerBindInfo
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_subcontainerBindInfo);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_subcontainerBindInfo);
                 IntPtr nativeClassStructPointer = *(IntPtr*)fieldAddress;
                 return ((nativeClassStructPointer != IntPtr.Zero) ? new SubContainerCreatorBindInfo(nativeClassStructPointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_subcontainerBindInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -133,14 +133,14 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5> installerMethod
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_installerMethod);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_installerMethod);
                 IntPtr delegatePointer = *(IntPtr*)fieldAddress;
                 // A zero delegate pointer reads back as null. Otherwise a fresh wrapper is made
                 // around the same native delegate.
                 return ((delegatePointer != IntPtr.Zero) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5>(delegatePointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass1_0.NativeFieldInfoPtr_installerMethod), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -207,7 +207,7 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr))
         {
             IntPtr exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -221,12 +221,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TContract> __4__this
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass2_0.NativeFieldInfoPtr___4__this);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass2_0.NativeFieldInfoPtr___4__this);
                 IntPtr nativeClassStructPointer = *(IntPtr*)fieldAddress;
                 return ((nativeClassStructPointer != IntPtr.Zero) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>(nativeClassStructPointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass2_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -234,12 +234,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe GameObjectCreationParameters gameObjectInfo
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass2_0.NativeFieldInfoPtr_gameObjectInfo);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass2_0.NativeFieldInfoPtr_gameObjectInfo);
                 IntPtr nativeClassStructPointer = *(IntPtr*)fieldAddress;
                 return ((nativeClassStructPointer != IntPtr.Zero) ? new GameObjectCreationParameters(nativeClassStructPointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass2_0.NativeFieldInfoPtr_gameObjectInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -247,12 +247,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5> installerMethod
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass2_0.NativeFieldInfoPtr_installerMethod);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass2_0.NativeFieldInfoPtr_installerMethod);
                 IntPtr delegatePointer = *(IntPtr*)fieldAddress;
                 return ((delegatePointer != IntPtr.Zero) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5>(delegatePointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass2_0.NativeFieldInfoPtr_installerMethod), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -314,7 +314,7 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr))
         {
             IntPtr exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -328,12 +328,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TContract> __4__this
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr___4__this);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr___4__this);
                 IntPtr nativeClassStructPointer = *(IntPtr*)fieldAddress;
                 return ((nativeClassStructPointer != IntPtr.Zero) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>(nativeClassStructPointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -344,12 +344,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe UnityEngine.Object prefab
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr_prefab);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr_prefab);
                 IntPtr nativeClassStructPointer = *(IntPtr*)fieldAddress;
                 return ((nativeClassStructPointer != IntPtr.Zero) ? new UnityEngine.Object(nativeClassStructPointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr_prefab), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -357,12 +357,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe GameObjectCreationParameters gameObjectInfo
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr_gameObjectInfo);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr_gameObjectInfo);
                 IntPtr nativeClassStructPointer = *(IntPtr*)fieldAddress;
                 return ((nativeClassStructPointer != IntPtr.Zero) ? new GameObjectCreationParameters(nativeClassStructPointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr_gameObjectInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -370,12 +370,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5> installerMethod
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr_installerMethod);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr_installerMethod);
                 IntPtr delegatePointer = *(IntPtr*)fieldAddress;
                 return ((delegatePointer != IntPtr.Zero) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5>(delegatePointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass3_0.NativeFieldInfoPtr_installerMethod), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -438,7 +438,7 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr))
         {
             IntPtr exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -452,12 +452,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TContract> __4__this
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr___4__this);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr___4__this);
                 IntPtr nativeClassStructPointer = *(IntPtr*)fieldAddress;
                 return ((nativeClassStructPointer != IntPtr.Zero) ? new FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TParam5, TContract>(nativeClassStructPointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -469,11 +469,11 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe string resourcePath
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_resourcePath);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_resourcePath);
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_resourcePath), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
@@ -481,12 +481,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe GameObjectCreationParameters gameObjectInfo
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_gameObjectInfo);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_gameObjectInfo);
                 IntPtr nativeClassStructPointer = *(IntPtr*)fieldAddress;
                 return ((nativeClassStructPointer != IntPtr.Zero) ? new GameObjectCreationParameters(nativeClassStructPointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_gameObjectInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -494,12 +494,12 @@ public class FactorySubContainerBinder<TParam1, TParam2, TParam3, TParam4, TPara
         public unsafe Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5> installerMethod
         {
             get {
-                IntPtr fieldAddress = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_installerMethod);
+                IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_installerMethod);
                 IntPtr delegatePointer = *(IntPtr*)fieldAddress;
                 return ((delegatePointer != IntPtr.Zero) ? new Il2CppSystem.Action<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5>(delegatePointer) : null);
             }
             set {
-                IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
+                IntPtr pointer = this.Pointer;
                 IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(__c__DisplayClass4_0.NativeFieldInfoPtr_installerMethod), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

@@ -329,15 +329,14 @@ namespace Zenject
             [CallerCount(1583)]
             public unsafe __c__DisplayClass22_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass22_0>.NativeClassPtr))
             {
-                IntPtr zero = IntPtr.Zero;
-                IntPtr* param = null;
+                IntPtr exception = IntPtr.Zero;
                 // Runs the native parameterless constructor on the object just allocated. The
                 // argument array is null because the constructor takes no arguments. The exception
                 // slot starts at zero and is filled in by the runtime if the call throws.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(void*)param, ref zero);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                 // Turns a native exception raised by the constructor into a managed throw. Without
                 // this line, a failed construction would go unnoticed.
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             /// <summary>

@@ -19,7 +19,7 @@ namespace Zenject
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(subContainerBindInfo);
             *(IntPtr*)((nint)ptr + 1 * sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(subContainer);
             // The instance pointer is zero because the native method is static.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(SubContainerCreatorUtil.NativeMethodInfoPtr_ApplyBindSettings_Public_Static_Void_SubContainerCreatorBindInfo_DiContainer_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(SubContainerCreatorUtil.NativeMethodInfoPtr_ApplyBindSettings_Public_Static_Void_SubContainerCreatorBindInfo_DiContainer_0, IntPtr.Zero, (void**)ptr, ref intPtr);
             // Without this check a failure inside the native call would be silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -74,9 +74,8 @@ public class IProvider : Il2CppObjectBase
 		};
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetInstanceType_Public_Abstract_Virtual_New_Type_InjectContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
 		// A null native result maps to null instead of a wrapper around a zero pointer.
-		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
+		return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr);
 	}
 
 	static IProvider()

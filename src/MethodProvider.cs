@@ -42,7 +42,7 @@ namespace Zenject
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(container);
             // The constructor's return value carries nothing, so only the exception slot is
             // checked.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_InjectContext_TReturn_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Func_2_InjectContext_TReturn_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             // A native exception is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -61,7 +61,7 @@ namespace Zenject
             get
             {
                 // The field sits at a runtime-reported offset from the start of the native object.
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__container));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__container));
                 IntPtr value = *(IntPtr*)intPtr;
                 DiContainer result;
                 // A zero native reference reads as null instead of a wrapper around a zero
@@ -91,7 +91,7 @@ namespace Zenject
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__method));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__method));
                 IntPtr value = *(IntPtr*)intPtr;
                 Il2CppSystem.Func<InjectContext, TReturn> result;
                 if (value == IntPtr.Zero)
@@ -119,12 +119,11 @@ namespace Zenject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
                 // The getter takes no arguments, so a null argument array is passed.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCached_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCached_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The runtime returns the bool boxed, so it is unboxed before reading.
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -135,10 +134,9 @@ namespace Zenject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TypeVariesBasedOnMemberType_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TypeVariesBasedOnMemberType_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
         }
 
@@ -151,9 +149,8 @@ namespace Zenject
             // The single argument is passed as the address of one pointer.
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstanceType_Public_Virtual_Final_New_Type_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             // A zero native result maps to null.
-            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr3);
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Type(intPtr2);
         }
 
         private static readonly IntPtr NativeFieldInfoPtr__container;

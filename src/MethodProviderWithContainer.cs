@@ -25,7 +25,7 @@ namespace Zenject
             *args = IL2CPP.Il2CppObjectBaseToPtr( method );
             // Any native exception is captured and rethrown as a managed exception after the call
             // returns.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke( MethodProviderWithContainer<TValue>.NativeMethodInfoPtr__ctor_Public_Void_Func_2_DiContainer_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**)args, ref exception ); Il2CppException.RaiseExceptionIfNecessary( exception );
+            IL2CPP.il2cpp_runtime_invoke( MethodProviderWithContainer<TValue>.NativeMethodInfoPtr__ctor_Public_Void_Func_2_DiContainer_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**)args, ref exception ); Il2CppException.RaiseExceptionIfNecessary( exception );
         }
 
         public virtual unsafe Boolean IsCached
@@ -37,8 +37,7 @@ namespace Zenject
                 // wrapper has no native object.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 IntPtr exception = default( IntPtr );
-                void** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke( MethodProviderWithContainer<TValue>.NativeMethodInfoPtr_get_IsCached_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), args, ref exception ); Il2CppException.RaiseExceptionIfNecessary( exception );
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke( MethodProviderWithContainer<TValue>.NativeMethodInfoPtr_get_IsCached_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, ref exception ); Il2CppException.RaiseExceptionIfNecessary( exception );
                 // The boxed native result is unboxed and read as a Boolean. This relies on the
                 // call having returned a value, which holds once no exception was raised.
                 return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox( result );
@@ -52,8 +51,7 @@ namespace Zenject
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 IntPtr exception = default( IntPtr );
-                void** args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke( MethodProviderWithContainer<TValue>.NativeMethodInfoPtr_get_TypeVariesBasedOnMemberType_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), args, ref exception ); Il2CppException.RaiseExceptionIfNecessary( exception );
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke( MethodProviderWithContainer<TValue>.NativeMethodInfoPtr_get_TypeVariesBasedOnMemberType_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, ref exception ); Il2CppException.RaiseExceptionIfNecessary( exception );
                 return *(Boolean*)(void*)IL2CPP.il2cpp_object_unbox( result );
             }
         }

@@ -15,16 +15,16 @@ namespace Zenject
 		[CallerCount(0)]
 		public unsafe MethodProviderWithContainer(Il2CppSystem.Func<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue> method) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>>.NativeClassPtr))
 		{
-			IntPtr num = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// One-slot argument array for the single delegate argument. Il2CppObjectBaseToPtr (not
 			// NotNull) is used, so a null method is passed to the native constructor as a zero
 			// pointer.
-			IntPtr* ptr = stackalloc IntPtr[(int)1];
+			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(method);
-			IL2CPP.il2cpp_runtime_invoke(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeMethodInfoPtr__ctor_Public_Void_Func_12_DiContainer_TParam1_TParam2_TParam3_TParam4_TParam5_TParam6_TParam7_TParam8_TParam9_TParam10_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeMethodInfoPtr__ctor_Public_Void_Func_12_DiContainer_TParam1_TParam2_TParam3_TParam4_TParam5_TParam6_TParam7_TParam8_TParam9_TParam10_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Turns a native exception pointer into a managed throw. It must run right after each
 			// invoke so a failed call never falls through to use its result.
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Il2CppSystem.Func<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue> _method
@@ -34,16 +34,16 @@ namespace Zenject
 				// Reads the field straight at its native offset, without calling any native
 				// getter. A zero pointer maps to null. Each read builds a fresh wrapper, so two
 				// reads of the same delegate are not reference-equal.
-				IntPtr num = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeFieldInfoPtr__method));
-				return num == IntPtr.Zero ? null : new Il2CppSystem.Func<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>(num);
+				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeFieldInfoPtr__method));
+				return value == IntPtr.Zero ? null : new Il2CppSystem.Func<DiContainer, TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>(value);
 			}
 			set
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The store goes through the GC write barrier so the native collector sees the new
 				// reference. A plain pointer write could let the collector miss it. Assigning null
 				// stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeFieldInfoPtr__method), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeFieldInfoPtr__method), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -55,11 +55,10 @@ namespace Zenject
 				// This call throws if the wrapper holds no native object, before the invoke is
 				// attempted.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// Null argument array because the getter takes no parameters.
-				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeMethodInfoPtr_get_IsCached_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeMethodInfoPtr_get_IsCached_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native call returns the bool boxed, so it is unboxed and read from the box.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -71,10 +70,9 @@ namespace Zenject
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
-				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeMethodInfoPtr_get_TypeVariesBasedOnMemberType_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IntPtr exception = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeMethodInfoPtr_get_TypeVariesBasedOnMemberType_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -83,11 +81,11 @@ namespace Zenject
 		public unsafe virtual Il2CppSystem.Type GetInstanceType(InjectContext context)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[(int)1];
+			IntPtr exception = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeMethodInfoPtr_GetInstanceType_Public_Virtual_Final_New_Type_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodProviderWithContainer<TParam1, TParam2, TParam3, TParam4, TParam5, TParam6, TParam7, TParam8, TParam9, TParam10, TValue>.NativeMethodInfoPtr_GetInstanceType_Public_Virtual_Final_New_Type_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero result from native code comes back as null rather than as a wrapper around a
 			// zero pointer.
 			return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Type(intPtr);

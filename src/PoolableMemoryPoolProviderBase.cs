@@ -13,10 +13,9 @@ namespace Zenject
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
-				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_get_IsCached_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IntPtr exception = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_get_IsCached_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -31,10 +30,9 @@ namespace Zenject
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
-				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_get_PoolId_Protected_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IntPtr exception = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_get_PoolId_Protected_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The Guid comes back boxed, and this copies the value out of the box.
 				return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -46,10 +44,9 @@ namespace Zenject
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
-				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_get_Container_Protected_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IntPtr exception = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_get_Container_Protected_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A null native container is returned as null, and otherwise a new wrapper is
 				// built on every call.
 				return intPtr == IntPtr.Zero ? null : new DiContainer(intPtr);
@@ -60,12 +57,12 @@ namespace Zenject
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
+				IntPtr exception = default(IntPtr);
 				// One-slot argument array. A null value is passed as a zero pointer.
-				IntPtr* ptr = stackalloc IntPtr[(int)1];
+				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_set_Container_Private_Void_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_set_Container_Private_Void_DiContainer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -75,10 +72,9 @@ namespace Zenject
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr num = default(IntPtr);
-				IntPtr* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_get_TypeVariesBasedOnMemberType_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-				Il2CppException.RaiseExceptionIfNecessary(num);
+				IntPtr exception = default(IntPtr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_get_TypeVariesBasedOnMemberType_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -87,11 +83,11 @@ namespace Zenject
 		public unsafe virtual Il2CppSystem.Type GetInstanceType(InjectContext context)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr num = default(IntPtr);
-			IntPtr* ptr = stackalloc IntPtr[(int)1];
+			IntPtr exception = default(IntPtr);
+			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(context);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_GetInstanceType_Public_Virtual_Final_New_Type_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
-			Il2CppException.RaiseExceptionIfNecessary(num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PoolableMemoryPoolProviderBase<TContract>.NativeMethodInfoPtr_GetInstanceType_Public_Virtual_Final_New_Type_InjectContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return intPtr == IntPtr.Zero ? null : new Il2CppSystem.Type(intPtr);
 		}
 
@@ -116,15 +112,15 @@ namespace Zenject
 			{
 				// A zero pointer maps to null, and each non-null read wraps the same native object
 				// in a new managed instance.
-				IntPtr num = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PoolableMemoryPoolProviderBase<TContract>.NativeFieldInfoPtr__Container_k__BackingField));
-				return num == IntPtr.Zero ? null : new DiContainer(num);
+				IntPtr value = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PoolableMemoryPoolProviderBase<TContract>.NativeFieldInfoPtr__Container_k__BackingField));
+				return value == IntPtr.Zero ? null : new DiContainer(value);
 			}
 			set
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The write barrier is needed because this field holds an object reference the
 				// native GC must track. Assigning null clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(PoolableMemoryPoolProviderBase<TContract>.NativeFieldInfoPtr__Container_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(PoolableMemoryPoolProviderBase<TContract>.NativeFieldInfoPtr__Container_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -45,7 +45,7 @@ public class PrefabProvider : Il2CppSystem.Object
 		// One slot, because the native constructor takes only the prefab argument.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(prefab);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -57,8 +57,7 @@ public class PrefabProvider : Il2CppSystem.Object
 		// Invoked directly, with no virtual lookup and no argument array.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrefab_Public_Virtual_Final_New_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr intPtr2 = intPtr;
-		return (intPtr != IntPtr.Zero) ? new UnityEngine.Object(intPtr2) : null;
+		return (intPtr != IntPtr.Zero) ? new UnityEngine.Object(intPtr) : null;
 	}
 
 	static PrefabProvider()

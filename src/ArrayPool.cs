@@ -21,7 +21,7 @@ namespace Zenject
             };
             // The method is static, so no instance is passed (IntPtr.Zero); the array is the
             // single argument.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDespawned_Private_Static_Void_ArrayOf_T_0, 
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDespawned_Private_Static_Void_ArrayOf_T_0, 
                 IntPtr.Zero, (void**) param, ref exception);
             // Rethrows any native exception as a managed one, so failures surface to the caller.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -32,9 +32,8 @@ namespace Zenject
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
-            IntPtr* param = null;
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Spawn_Public_ArrayOf_T_0, 
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The pooled native array is wrapped, not copied.
             return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(ret);
@@ -45,11 +44,10 @@ namespace Zenject
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
-            IntPtr* param = null;
             // Resolves the method on the object's actual native class so that a native override of
             // Alloc runs. Spawn, by contrast, calls its method directly.
             IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),NativeMethodInfoPtr_Alloc_Protected_Virtual_ArrayOf_T_0), 
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(ret);
         }

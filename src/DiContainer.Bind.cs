@@ -59,7 +59,7 @@ namespace Zenject
             nint exception = default;
             nint* arguments = stackalloc nint[1];
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(instances);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindInstances_Public_Void_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BindInstances_Public_Void_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -122,7 +122,7 @@ namespace Zenject
             System.IntPtr exception = System.IntPtr.Zero;
             // The returned pointer is ignored because the native method returns void. Only the
             // exception check afterward matters.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_UnbindAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_UnbindAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -183,7 +183,7 @@ namespace Zenject
             System.IntPtr exception = System.IntPtr.Zero;
             // The generic overload sends no arguments at all; TConcrete is carried entirely by the
             // method info from the generic store.
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnbindInterfacesTo_Public_Void_0<TConcrete>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnbindInterfacesTo_Public_Void_0<TConcrete>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
@@ -194,7 +194,7 @@ namespace Zenject
         {
             System.IntPtr exception = System.IntPtr.Zero;
             System.IntPtr* param = stackalloc System.IntPtr[] { IL2CPP.Il2CppObjectBaseToPtr(concreteType)};
-            System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_UnbindInterfacesTo_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_UnbindInterfacesTo_Public_Void_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

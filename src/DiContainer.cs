@@ -73,7 +73,7 @@ namespace Zenject
             // Converting this with the NotNull variant throws on a null or collected wrapper
             // before any native call is made, so a dead container fails here in managed code
             // instead of inside the runtime.
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             // One pointer slot per native parameter; the count must match the native signature
             // exactly, because the runtime reads as many slots as the method declares.
@@ -81,11 +81,10 @@ namespace Zenject
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)contractType);
             // The exception slot is passed by reference so the runtime can report a native throw
             // without unwinding through this managed frame.
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_TryGetDecoratorProvider_Private_IDecoratorProvider_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_TryGetDecoratorProvider_Private_IDecoratorProvider_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             // This must run before the result is read, since after a native throw the result
             // pointer carries no meaningful value.
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::Zenject.Internal.IDecoratorProvider result;
             // A zero pointer is the native null; wrapping it would give an object whose every
             // member call dereferences nothing.
@@ -95,7 +94,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::Zenject.Internal.IDecoratorProvider(cppObject);
+                result = new global::Zenject.Internal.IDecoratorProvider(resultPtr);
             }
             return result;
         }
@@ -108,13 +107,13 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337310, XrefRangeEnd = 337313, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe int GetContainerHeirarchyDistance(global::Zenject.DiContainer container)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)container);
             // A value-type return comes back boxed, so the result is an object pointer that has to
             // be unboxed.
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetContainerHeirarchyDistance_Private_Int32_DiContainer_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetContainerHeirarchyDistance_Private_Int32_DiContainer_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // Unboxing reads the int payload directly from the boxed object; there is no zero
             // check, so this relies on the native method always returning a box when no exception
@@ -130,13 +129,11 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type> GetDependencyContracts<TContract>()
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             // A null argument array is valid here because the native method takes no parameters.
-            System.IntPtr* argsPtr = null;
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_GetDependencyContracts_Public_IEnumerable_1_Type_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_GetDependencyContracts_Public_IEnumerable_1_Type_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type> result;
             if (resultPtr == System.IntPtr.Zero)
             {
@@ -144,7 +141,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type>(cppObject);
+                result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type>(resultPtr);
             }
             return result;
         }
@@ -157,13 +154,12 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337321, XrefRangeEnd = 337326, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type> GetDependencyContracts(global::Il2CppSystem.Type contract)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)contract);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetDependencyContracts_Public_IEnumerable_1_Type_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetDependencyContracts_Public_IEnumerable_1_Type_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type> result;
             if (resultPtr == System.IntPtr.Zero)
             {
@@ -171,7 +167,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type>(cppObject);
+                result = new global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type>(resultPtr);
             }
             return result;
         }
@@ -185,14 +181,14 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337360, RefRangeEnd = 337370, XrefRangeStart = 337352, XrefRangeEnd = 337360, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void InjectExplicit(global::Il2CppSystem.Object injectable, global::Il2CppSystem.Collections.Generic.List<global::Zenject.TypeValuePair> extraArgs)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             // Slot order injectable then extraArgs must match the native parameter order; swapping
             // them would hand native code an object where it expects a list.
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectable);
             argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_List_1_TypeValuePair_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_List_1_TypeValuePair_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -204,7 +200,7 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337373, RefRangeEnd = 337380, XrefRangeStart = 337370, XrefRangeEnd = 337373, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void InjectExplicit(global::Il2CppSystem.Object injectable, global::Il2CppSystem.Type injectableType, global::Il2CppSystem.Collections.Generic.List<global::Zenject.TypeValuePair> extraArgs, global::Zenject.InjectContext context, global::Il2CppSystem.Object concreteIdentifier)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             // Five slots for injectable, type, extra args, context and identifier in that order.
             System.IntPtr* argsPtr = stackalloc System.IntPtr[5];
@@ -213,7 +209,7 @@ namespace Zenject
             argsPtr[2] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
             argsPtr[3] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
             argsPtr[4] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteIdentifier);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -225,7 +221,7 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337431, RefRangeEnd = 337432, XrefRangeStart = 337403, XrefRangeEnd = 337431, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void InjectExplicitInternal(global::Il2CppSystem.Object injectable, global::Il2CppSystem.Type injectableType, global::Il2CppSystem.Collections.Generic.List<global::Zenject.TypeValuePair> extraArgs, global::Zenject.InjectContext context, global::Il2CppSystem.Object concreteIdentifier)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[5];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectable);
@@ -233,7 +229,7 @@ namespace Zenject
             argsPtr[2] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
             argsPtr[3] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
             argsPtr[4] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteIdentifier);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicitInternal_Private_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicitInternal_Private_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -245,13 +241,12 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337447, RefRangeEnd = 337448, XrefRangeStart = 337440, XrefRangeEnd = 337447, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe global::UnityEngine.GameObject GetPrefabAsGameObject(global::UnityEngine.Object prefab)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)prefab);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetPrefabAsGameObject_Private_GameObject_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetPrefabAsGameObject_Private_GameObject_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::UnityEngine.GameObject result;
             if (resultPtr == System.IntPtr.Zero)
             {
@@ -259,7 +254,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::UnityEngine.GameObject(cppObject);
+                result = new global::UnityEngine.GameObject(resultPtr);
             }
             return result;
         }
@@ -273,13 +268,12 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337489, XrefRangeEnd = 337494, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe global::UnityEngine.GameObject CreateEmptyGameObject(string name)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(name);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_CreateEmptyGameObject_Public_Virtual_Final_New_GameObject_String_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_CreateEmptyGameObject_Public_Virtual_Final_New_GameObject_String_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::UnityEngine.GameObject result;
             if (resultPtr == System.IntPtr.Zero)
             {
@@ -287,7 +281,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::UnityEngine.GameObject(cppObject);
+                result = new global::UnityEngine.GameObject(resultPtr);
             }
             return result;
         }
@@ -301,14 +295,13 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337509, RefRangeEnd = 337513, XrefRangeStart = 337494, XrefRangeEnd = 337509, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe global::UnityEngine.GameObject CreateEmptyGameObject(global::Zenject.GameObjectCreationParameters gameObjectBindInfo, global::Zenject.InjectContext context)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObjectBindInfo);
             argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_CreateEmptyGameObject_Public_GameObject_GameObjectCreationParameters_InjectContext_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_CreateEmptyGameObject_Public_GameObject_GameObjectCreationParameters_InjectContext_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::UnityEngine.GameObject result;
             if (resultPtr == System.IntPtr.Zero)
             {
@@ -316,7 +309,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::UnityEngine.GameObject(cppObject);
+                result = new global::UnityEngine.GameObject(resultPtr);
             }
             return result;
         }
@@ -329,14 +322,13 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 337523, RefRangeEnd = 337525, XrefRangeStart = 337513, XrefRangeEnd = 337523, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe global::UnityEngine.Transform GetTransformGroup(global::Zenject.GameObjectCreationParameters gameObjectBindInfo, global::Zenject.InjectContext context)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObjectBindInfo);
             argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetTransformGroup_Private_Transform_GameObjectCreationParameters_InjectContext_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetTransformGroup_Private_Transform_GameObjectCreationParameters_InjectContext_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::UnityEngine.Transform result;
             if (resultPtr == System.IntPtr.Zero)
             {
@@ -344,7 +336,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::UnityEngine.Transform(cppObject);
+                result = new global::UnityEngine.Transform(resultPtr);
             }
             return result;
         }
@@ -357,13 +349,12 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337525, XrefRangeEnd = 337533, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe global::UnityEngine.GameObject CreateTransformGroup(string groupName)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(groupName);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_CreateTransformGroup_Private_GameObject_String_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_CreateTransformGroup_Private_GameObject_String_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::UnityEngine.GameObject result;
             if (resultPtr == System.IntPtr.Zero)
             {
@@ -371,7 +362,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::UnityEngine.GameObject(cppObject);
+                result = new global::UnityEngine.GameObject(resultPtr);
             }
             return result;
         }
@@ -384,10 +375,9 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public virtual unsafe T Instantiate<T>()
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
-            System.IntPtr* argsPtr = null;
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_0<T>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_0<T>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             // PointerToValueGeneric handles T generically, covering the zero-pointer and boxed
             // value cases that the explicit null checks handle elsewhere.
@@ -401,11 +391,11 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public virtual unsafe T Instantiate<T>(global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Object> extraArgs)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_IEnumerable_1_Object_0<T>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_IEnumerable_1_Object_0<T>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return global::UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<T>(resultPtr, false, true);
         }
@@ -418,13 +408,12 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337533, XrefRangeEnd = 337543, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe global::Il2CppSystem.Object Instantiate(global::Il2CppSystem.Type concreteType)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteType);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::Il2CppSystem.Object result;
             if (resultPtr == System.IntPtr.Zero)
             {
@@ -432,7 +421,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::Il2CppSystem.Object(cppObject);
+                result = new global::Il2CppSystem.Object(resultPtr);
             }
             return result;
         }
@@ -444,14 +433,13 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337543, XrefRangeEnd = 337551, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe global::Il2CppSystem.Object Instantiate(global::Il2CppSystem.Type concreteType, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Object> extraArgs)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteType);
             argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_IEnumerable_1_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_IEnumerable_1_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::Il2CppSystem.Object result;
             if (resultPtr == System.IntPtr.Zero)
             {
@@ -459,7 +447,7 @@ namespace Zenject
             }
             else
             {
-                result = new global::Il2CppSystem.Object(cppObject);
+                result = new global::Il2CppSystem.Object(resultPtr);
             }
             return result;
         }
@@ -471,11 +459,11 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public virtual unsafe TContract InstantiateComponent<TContract>(global::UnityEngine.GameObject gameObject) where TContract : global::UnityEngine.Component
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObject);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return global::UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<TContract>(resultPtr, false, true);
         }
@@ -486,12 +474,12 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]
         public virtual unsafe TContract InstantiateComponent<TContract>(global::UnityEngine.GameObject gameObject, global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Object> extraArgs) where TContract : global::UnityEngine.Component
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObject);
             argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_IEnumerable_1_Object_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_IEnumerable_1_Object_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return global::UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<TContract>(resultPtr, false, true);
         }
@@ -504,14 +492,13 @@ namespace Zenject
         [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 337551, XrefRangeEnd = 337561, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe global::UnityEngine.Component InstantiateComponent(global::Il2CppSystem.Type componentType, global::UnityEngine.GameObject gameObject)
         {
-            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this));
+            global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
             *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)componentType);
             argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObject);
-            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_Component_Type_GameObject_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::UnhollowerBaseLib.Il2CppObjectBase)((global::Il2CppSystem.Object)this)), (void**)argsPtr, ref exceptionPtr);
+            System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_Component_Type_GameObject_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
-            System.IntPtr cppObject = resultPtr;
             global::UnityEngine.Component result;
             if (resultPtr == System.IntPtr.Zero)
             {
@@ -521,7 +508,7 @@ namespace Zenject
             {
                 // The result is wrapped as a base Component; callers needing the concrete type
                 // must convert it themselves.
-                result = new global::UnityEngine.Component(cppObject);
+                result = new global::UnityEngine.Component(resultPtr);
             }
             return result;
         }

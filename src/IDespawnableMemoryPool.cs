@@ -16,12 +16,12 @@ public class IDespawnableMemoryPool<TValue> : Il2CppObjectBase
 	public unsafe virtual void Despawn(TValue item)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
+		IntPtr exception = IntPtr.Zero;
 		// A wrapper goes as its native pointer; a value type goes as the address of its value.
 		IntPtr* ptr = stackalloc IntPtr[1] { typeof(TValue).IsValueType ? (IntPtr)Unsafe.AsPointer(ref item) : IL2CPP.Il2CppObjectBaseToPtr(item as Il2CppObjectBase) };
 		// The interface method is abstract, so the override on the actual object is resolved first.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDespawnableMemoryPool<TValue>.NativeMethodInfoPtr_Despawn_Public_Abstract_Virtual_New_Void_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IDespawnableMemoryPool<TValue>.NativeMethodInfoPtr_Despawn_Public_Abstract_Virtual_New_Void_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static IDespawnableMemoryPool()

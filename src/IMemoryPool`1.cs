@@ -13,13 +13,12 @@ public class IMemoryPool<TValue> : IDespawnableMemoryPool<TValue>
 	{
 		// Throws here if the wrapped pointer is null, before anything reaches the native runtime.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr zero = IntPtr.Zero;
-		IntPtr* intPtr = null;
+		IntPtr exception = IntPtr.Zero;
 		// Resolves the override on the actual object, since the interface method is abstract. A
 		// null argument array fits a call with no parameters.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMemoryPool<TValue>.NativeMethodInfoPtr_Spawn_Public_Abstract_Virtual_New_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
-		// A native exception comes back through zero and is rethrown as a managed one.
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IMemoryPool<TValue>.NativeMethodInfoPtr_Spawn_Public_Abstract_Virtual_New_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		// A native exception comes back through exception and is rethrown as a managed one.
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.PointerToValueGeneric<TValue>(value, false, true);
 	}
 

@@ -25,7 +25,7 @@ namespace Zenject
             intPtr4[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(bindInfo);
             intPtr4[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(factoryBindInfo);
             intPtr4[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(poolBindInfo);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_MemoryPoolBindInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr4, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_MemoryPoolBindInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr4, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
         
@@ -38,7 +38,7 @@ namespace Zenject
             IntPtr il2cppException = default(IntPtr);
             void** intPtr2 = stackalloc void*[1];
             *intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(identifier);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr_WithId_Public_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr2, ref il2cppException);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithId_Public_MemoryPoolInitialSizeMaxSizeBinder_1_TContract_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             // A zero return pointer becomes null, otherwise a new wrapper is made around the
             // native object returned.

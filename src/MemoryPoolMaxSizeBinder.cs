@@ -29,7 +29,7 @@ namespace Zenject
             intPtr4[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(bindInfo);
             intPtr4[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(factoryBindInfo);
             intPtr4[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(poolBindInfo);
-            var intPtr = IL2CPP.il2cpp_runtime_invoke((IntPtr) NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_MemoryPoolBindInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr4, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DiContainer_BindInfo_FactoryBindInfo_MemoryPoolBindInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr4, ref il2cppException);
             // A native exception comes back through the out pointer and is rethrown as a managed
             // one, only after the call returns.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);

@@ -12,23 +12,23 @@ namespace Zenject
 		[CallerCount(0)]
 		public unsafe StaticMemoryPoolBase(Il2CppSystem.Action<TValue> onDespawnedMethod) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StaticMemoryPoolBase<TValue>>.NativeClassPtr))
 		{
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(onDespawnedMethod);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
-			// A native exception only lands in value; this rethrows it as a managed exception.
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			// A native exception only lands in exception; this rethrows it as a managed exception.
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe override TValue Alloc()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr value = default(IntPtr);
+			IntPtr exception = default(IntPtr);
 			// Looks up the override on the instance's runtime class, so a native subclass's Alloc
 			// runs instead of the base one.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Alloc_Protected_Virtual_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
-			Il2CppException.RaiseExceptionIfNecessary(value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Alloc_Protected_Virtual_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.PointerToValueGeneric<TValue>(intPtr, false, true);
 		}
 

@@ -74,8 +74,8 @@ namespace Zenject
             // animator, or zero for null.
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) animator);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimatorInstaller.NativeMethodInfoPtr__ctor_Public_Void_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref intPtr);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(animator);
+            IL2CPP.il2cpp_runtime_invoke(AnimatorInstaller.NativeMethodInfoPtr__ctor_Public_Void_Animator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
             // A native exception is rethrown here as a managed one. The return pointer stays
             // unused because the constructor returns nothing.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -87,11 +87,11 @@ namespace Zenject
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 339089L, XrefRangeEnd = 339096L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public override unsafe void InstallBindings()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             // The method is resolved through this object's virtual table, so an override in a
             // native subclass runs instead of the base body.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), AnimatorInstaller.NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AnimatorInstaller.NativeMethodInfoPtr_InstallBindings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         

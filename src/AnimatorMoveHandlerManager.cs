@@ -57,11 +57,11 @@ namespace Zenject
         [CallerCount(9)]
         public unsafe void Construct(Il2CppSystem.Collections.Generic.List<IAnimatorMoveHandler> handlers)
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) handlers);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimatorMoveHandlerManager.NativeMethodInfoPtr_Construct_Public_Void_List_1_IAnimatorMoveHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref intPtr);
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(handlers);
+            IL2CPP.il2cpp_runtime_invoke(AnimatorMoveHandlerManager.NativeMethodInfoPtr_Construct_Public_Void_List_1_IAnimatorMoveHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -71,9 +71,9 @@ namespace Zenject
         [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 339096L, XrefRangeEnd = 339104L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void OnAnimatorMove()
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimatorMoveHandlerManager.NativeMethodInfoPtr_OnAnimatorMove_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AnimatorMoveHandlerManager.NativeMethodInfoPtr_OnAnimatorMove_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -83,7 +83,7 @@ namespace Zenject
         public unsafe AnimatorMoveHandlerManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimatorMoveHandlerManager>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AnimatorMoveHandlerManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AnimatorMoveHandlerManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         

@@ -20,7 +20,7 @@ namespace Zenject
 			*args = IL2CPP.Il2CppObjectBaseToPtr(task);
 			// The method is resolved against the native object's actual class, so native overrides
 			// take effect.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objPtr, FixedTickablesTaskUpdater.NativeMethodInfoPtr_UpdateItem_Protected_Virtual_Void_IFixedTickable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objPtr, FixedTickablesTaskUpdater.NativeMethodInfoPtr_UpdateItem_Protected_Virtual_Void_IFixedTickable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			// Native exceptions arrive in intPtr; this raises them as managed exceptions after the
 			// call returns.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -30,11 +30,11 @@ namespace Zenject
 		[CachedScanResults(RefRangeStart = 339543, RefRangeEnd = 339544, XrefRangeStart = 339541, XrefRangeEnd = 339543, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe FixedTickablesTaskUpdater() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FixedTickablesTaskUpdater>.NativeClassPtr))
 		{
-			IntPtr objPtr = default;
+			IntPtr intPtr = default;
 			// Runs the native constructor on the object allocated by the chained constructor; the
 			// native call yields no return value.
-			IL2CPP.il2cpp_runtime_invoke(FixedTickablesTaskUpdater.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref objPtr);
-			Il2CppException.RaiseExceptionIfNecessary(objPtr);
+			IL2CPP.il2cpp_runtime_invoke(FixedTickablesTaskUpdater.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_UpdateItem_Protected_Virtual_Void_IFixedTickable_0;

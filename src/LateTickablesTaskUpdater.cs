@@ -20,7 +20,7 @@ namespace Zenject
 			*args = IL2CPP.Il2CppObjectBaseToPtr(task);
 			// Looked up through the object's virtual table, so an override in a native subclass is
 			// the one invoked.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objPtr, LateTickablesTaskUpdater.NativeMethodInfoPtr_UpdateItem_Protected_Virtual_Void_ILateTickable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objPtr, LateTickablesTaskUpdater.NativeMethodInfoPtr_UpdateItem_Protected_Virtual_Void_ILateTickable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			// A native error is reported only through intPtr; without this check it would be
 			// silently dropped.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -30,11 +30,11 @@ namespace Zenject
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 339537, XrefRangeEnd = 339539, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe LateTickablesTaskUpdater() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LateTickablesTaskUpdater>.NativeClassPtr))
 		{
-			IntPtr objPtr = default;
+			IntPtr intPtr = default;
 			// Allocation happened in the chained constructor; this call runs the native
 			// constructor on that object.
-			IL2CPP.il2cpp_runtime_invoke(LateTickablesTaskUpdater.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref objPtr);
-			Il2CppException.RaiseExceptionIfNecessary(objPtr);
+			IL2CPP.il2cpp_runtime_invoke(LateTickablesTaskUpdater.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_UpdateItem_Protected_Virtual_Void_ILateTickable_0;

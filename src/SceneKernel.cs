@@ -11,7 +11,7 @@ namespace Zenject
         /// native constructor on it, rethrowing any native exception as a managed one.
         /// </summary>
         [UnhollowerBaseLib.Attributes.CallerCountAttribute(57)]
-        public unsafe SceneKernel() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<SceneKernel>.NativeClassPtr)) { nint exception = default; nint* args = null; nint result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((IntPtr)SceneKernel.NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this), (void**)args, ref exception); UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception); }
+        public unsafe SceneKernel() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<SceneKernel>.NativeClassPtr)) { nint exception = default; UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(SceneKernel.NativeMethodInfoPtr__ctor_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception); UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception); }
 
         /// <summary>
         /// The native class must be resolved and initialized before the constructor lookup by

@@ -20,7 +20,7 @@ namespace Zenject
 			*args = IL2CPP.Il2CppObjectBaseToPtr(task);
 			// The virtual method is resolved on the native object first, so a native subclass
 			// override runs instead of the base handler.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objPtr, TickablesTaskUpdater.NativeMethodInfoPtr_UpdateItem_Protected_Virtual_Void_ITickable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(objPtr, TickablesTaskUpdater.NativeMethodInfoPtr_UpdateItem_Protected_Virtual_Void_ITickable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 			// A native exception comes back through intPtr rather than as a managed throw; this
 			// line turns it into a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -30,11 +30,11 @@ namespace Zenject
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 339533, XrefRangeEnd = 339535, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe TickablesTaskUpdater() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TickablesTaskUpdater>.NativeClassPtr))
 		{
-			IntPtr objPtr = default;
+			IntPtr intPtr = default;
 			// The native object was already allocated by the chained constructor; this runs its
 			// native constructor body on it.
-			IL2CPP.il2cpp_runtime_invoke(TickablesTaskUpdater.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref objPtr);
-			Il2CppException.RaiseExceptionIfNecessary(objPtr);
+			IL2CPP.il2cpp_runtime_invoke(TickablesTaskUpdater.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_UpdateItem_Protected_Virtual_Void_ITickable_0;

@@ -50,7 +50,7 @@ namespace Zenject
             IntPtr exception = IntPtr.Zero;
             // A native exception is returned through the ref argument and rethrown in managed code
             // before the result is used.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_InjectTypeInfo_0, self, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_InjectTypeInfo_0, self, null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer yields null rather than a wrapper around nothing.
             return result == IntPtr.Zero ? null : new InjectTypeInfo(result);

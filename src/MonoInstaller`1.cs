@@ -35,11 +35,11 @@ namespace Zenject
 
             // The cast assumes the component created from the prefab is a TDerived; otherwise it
             // throws.
-            var gameObject = (TDerived)container.
+            var installer = (TDerived)container.
                 InstantiateComponentOnNewPrefabResource(resourcePath, gameObjectInfo, extraArgs);
-            gameObject.InstallBindings();
+            installer.InstallBindings();
 
-            return gameObject;
+            return installer;
         }
     }
 }

@@ -78,7 +78,7 @@ namespace Zenject
             // One pointer slot per native parameter; the count must match the native signature
             // exactly, because the runtime reads as many slots as the method declares.
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)contractType);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(contractType);
             // The exception slot is passed by reference so the runtime can report a native throw
             // without unwinding through this managed frame.
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_TryGetDecoratorProvider_Private_IDecoratorProvider_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
@@ -110,7 +110,7 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)container);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(container);
             // A value-type return comes back boxed, so the result is an object pointer that has to
             // be unboxed.
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetContainerHeirarchyDistance_Private_Int32_DiContainer_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
@@ -157,7 +157,7 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)contract);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(contract);
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetDependencyContracts_Public_IEnumerable_1_Type_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             global::Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppSystem.Type> result;
@@ -186,8 +186,8 @@ namespace Zenject
             // Slot order injectable then extraArgs must match the native parameter order; swapping
             // them would hand native code an object where it expects a list.
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectable);
-            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(injectable);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
             global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_List_1_TypeValuePair_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
@@ -204,11 +204,11 @@ namespace Zenject
             System.IntPtr exceptionPtr = default;
             // Five slots for injectable, type, extra args, context and identifier in that order.
             System.IntPtr* argsPtr = stackalloc System.IntPtr[5];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectable);
-            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectableType);
-            argsPtr[2] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
-            argsPtr[3] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
-            argsPtr[4] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteIdentifier);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(injectable);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(injectableType);
+            argsPtr[2] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
+            argsPtr[3] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(context);
+            argsPtr[4] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(concreteIdentifier);
             global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicit_Public_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
@@ -224,11 +224,11 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[5];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectable);
-            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)injectableType);
-            argsPtr[2] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
-            argsPtr[3] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
-            argsPtr[4] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteIdentifier);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(injectable);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(injectableType);
+            argsPtr[2] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
+            argsPtr[3] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(context);
+            argsPtr[4] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(concreteIdentifier);
             global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InjectExplicitInternal_Private_Void_Object_Type_List_1_TypeValuePair_InjectContext_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
@@ -244,7 +244,7 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)prefab);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(prefab);
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetPrefabAsGameObject_Private_GameObject_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             global::UnityEngine.GameObject result;
@@ -298,8 +298,8 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObjectBindInfo);
-            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(gameObjectBindInfo);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(context);
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_CreateEmptyGameObject_Public_GameObject_GameObjectCreationParameters_InjectContext_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             global::UnityEngine.GameObject result;
@@ -325,8 +325,8 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObjectBindInfo);
-            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)context);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(gameObjectBindInfo);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(context);
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_GetTransformGroup_Private_Transform_GameObjectCreationParameters_InjectContext_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             global::UnityEngine.Transform result;
@@ -394,7 +394,7 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_Instantiate_Public_Virtual_Final_New_T_IEnumerable_1_Object_0<T>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return global::UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<T>(resultPtr, false, true);
@@ -411,7 +411,7 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteType);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(concreteType);
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             global::Il2CppSystem.Object result;
@@ -436,8 +436,8 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)concreteType);
-            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(concreteType);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_Instantiate_Public_Virtual_Final_New_Object_Type_IEnumerable_1_Object_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             global::Il2CppSystem.Object result;
@@ -462,7 +462,7 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[1];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObject);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(gameObject);
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return global::UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<TContract>(resultPtr, false, true);
@@ -477,8 +477,8 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObject);
-            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)extraArgs);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(gameObject);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(extraArgs);
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.MethodInfoStoreGeneric_InstantiateComponent_Public_Virtual_Final_New_TContract_GameObject_IEnumerable_1_Object_0<TContract>.Pointer, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             return global::UnhollowerBaseLib.IL2CPP.PointerToValueGeneric<TContract>(resultPtr, false, true);
@@ -495,8 +495,8 @@ namespace Zenject
             global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exceptionPtr = default;
             System.IntPtr* argsPtr = stackalloc System.IntPtr[2];
-            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)componentType);
-            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((global::UnhollowerBaseLib.Il2CppObjectBase)gameObject);
+            *argsPtr = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(componentType);
+            argsPtr[1] = global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(gameObject);
             System.IntPtr resultPtr = global::UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(DiContainer.NativeMethodInfoPtr_InstantiateComponent_Public_Virtual_Final_New_Component_Type_GameObject_0, global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
             global::UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             global::UnityEngine.Component result;

@@ -73,10 +73,13 @@ namespace UnhollowerBaseLib
 
         /// <summary>The closed class of a generic definition: one handle per definition and arguments.</summary>
         internal static IntPtr CloseClass(IntPtr definition, IntPtr[] arguments)
+            => ClassFor(Class(definition).Key + ArgumentsKey(arguments), definition);
+
+        private static string ArgumentsKey(IntPtr[] arguments)
         {
-            var key = new StringBuilder(Class(definition).Key).Append('[');
+            var key = new StringBuilder("[");
             foreach (IntPtr argument in arguments) key.Append(Class(argument).Key).Append(';');
-            return ClassFor(key.Append(']').ToString(), definition);
+            return key.Append(']').ToString();
         }
 
         public static IntPtr il2cpp_class_get_type(IntPtr klass) => Class(klass).Type;
@@ -181,9 +184,7 @@ namespace UnhollowerBaseLib
         internal static IntPtr CloseMethod(IntPtr open, IntPtr[] arguments)
         {
             MethodInfo info = Method(open);
-            var key = new StringBuilder(info.Key).Append('[');
-            foreach (IntPtr argument in arguments) key.Append(Class(argument).Key).Append(';');
-            return MethodFor(info.Class, key.Append(']').ToString(), open);
+            return MethodFor(info.Class, info.Key + ArgumentsKey(arguments), open);
         }
 
         public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
@@ -218,18 +219,16 @@ namespace UnhollowerBaseLib
             catch (Exception e)
             {
                 // A body that throws becomes a native exception object that carries the message.
-                IntPtr klass = GetIl2CppClass("mscorlib.dll", "System", "Exception");
-                exc = il2cpp_object_new(klass);
-                *(IntPtr*)(exc + (int)il2cpp_field_get_offset(GetIl2CppField(klass, "_message"))) = ManagedStringToIl2Cpp(e.Message);
+                exc = il2cpp_object_new(GetIl2CppClass("mscorlib.dll", "System", "Exception"));
+                *MessageSlot(exc) = ManagedStringToIl2Cpp(e.Message);
                 return IntPtr.Zero;
             }
         }
 
-        internal static string ExceptionMessage(IntPtr exc)
-        {
-            IntPtr klass = GetIl2CppClass("mscorlib.dll", "System", "Exception");
-            return Il2CppStringToManaged(*(IntPtr*)(exc + (int)il2cpp_field_get_offset(GetIl2CppField(klass, "_message"))));
-        }
+        internal static string ExceptionMessage(IntPtr exc) => Il2CppStringToManaged(*MessageSlot(exc));
+
+        private static IntPtr* MessageSlot(IntPtr exc)
+            => (IntPtr*)(exc + (int)il2cpp_field_get_offset(GetIl2CppField(GetIl2CppClass("mscorlib.dll", "System", "Exception"), "_message")));
 
         public static IntPtr ManagedStringToIl2Cpp(string str)
         {

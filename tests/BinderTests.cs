@@ -12,13 +12,12 @@ namespace Zenject.Tests
 {
     public unsafe class BinderTests
     {
-        private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Host.Class<T>());
 
         [Fact]
         public void ModFinishesABinding()
         {
-            IntPtr container = New<DiContainer>(), self = New<FromBinderGeneric<Component>>(), concrete = New<FromBinderGeneric<Transform>>();
-            IntPtr scope = New<IdScopeConcreteIdArgConditionCopyNonLazyBinder>(), bound = New<ScopeConcreteIdArgConditionCopyNonLazyBinder>();
+            IntPtr container = Host.New<DiContainer>(), self = Host.New<FromBinderGeneric<Component>>(), concrete = Host.New<FromBinderGeneric<Transform>>();
+            IntPtr scope = Host.New<IdScopeConcreteIdArgConditionCopyNonLazyBinder>(), bound = Host.New<ScopeConcreteIdArgConditionCopyNonLazyBinder>();
             var got = new List<IntPtr>();
             NativeHost.Body record = (me, args) => { got.Add(me); got.Add(args[0]); return scope; };
             Host.Define<ConcreteBinderGeneric<Component>>(100663508, (me, args) => *Host.Field<FromBinder>(me, "<BindContainer>k__BackingField") = args[0]);
@@ -27,7 +26,7 @@ namespace Zenject.Tests
             Host.Define<FromBinder>(100663991, record);
             NativeHost.Define(NativeHost.Closed(Host.Method<FromBinder>(100663988), Host.Class<Transform>()), record);
             Host.Define<IdScopeConcreteIdArgConditionCopyNonLazyBinder>(100664035, (me, args) => { got.Add(args[0]); return bound; });
-            var instance = new Transform(New<Transform>());
+            var instance = new Transform(Host.New<Transform>());
             var method = DelegateSupport.ConvertDelegate<Il2CppSystem.Func<InjectContext, Transform>>((Func<InjectContext, Transform>)(context => null));
             var id = new Il2CppSystem.Object(IL2CPP.ManagedStringToIl2Cpp("main"));
 
@@ -49,7 +48,7 @@ namespace Zenject.Tests
         {
             IntPtr[] got = null;
             Host.Define<MemoryPoolIdInitialSizeMaxSizeBinder<Transform>>(100663922, (me, args) => { got = new[] { args[0], args[1], args[2], args[3] }; return IntPtr.Zero; });
-            IntPtr[] sent = { New<DiContainer>(), New<BindInfo>(), New<FactoryBindInfo>(), New<MemoryPoolBindInfo>() };
+            IntPtr[] sent = { Host.New<DiContainer>(), Host.New<BindInfo>(), Host.New<FactoryBindInfo>(), Host.New<MemoryPoolBindInfo>() };
 
             new MemoryPoolIdInitialSizeMaxSizeBinder<Transform>(new DiContainer(sent[0]), new BindInfo(sent[1]), new FactoryBindInfo(sent[2]), new MemoryPoolBindInfo(sent[3]));
 

@@ -12,12 +12,11 @@ namespace Zenject.Tests
 {
     public unsafe class DiContainerTests
     {
-        private readonly DiContainer container = new DiContainer(IL2CPP.il2cpp_object_new(Host.Class<DiContainer>()));
-        private readonly Il2CppType contract = TypeOf<GameObject>(), concrete = TypeOf<Transform>();
+        private readonly DiContainer container = new DiContainer(Host.New<DiContainer>());
+        private readonly Il2CppType contract = Host.TypeOf<GameObject>(), concrete = Host.TypeOf<Transform>();
         private readonly Il2CppObject id = new Il2CppObject(IL2CPP.ManagedStringToIl2Cpp("left"));
         private readonly IntPtr found = Host.NewGameObject("Weapon");
 
-        private static Il2CppType TypeOf<T>() => Il2CppType.internal_from_handle(IL2CPP.il2cpp_class_get_type(Host.Class<T>()));
 
         private static IntPtr Method(bool generic, string name, string returnType, params string[] argTypes)
             => IL2CPP.GetIl2CppMethod(Host.Class<DiContainer>(), generic, name, returnType, argTypes);

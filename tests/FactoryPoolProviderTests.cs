@@ -9,11 +9,9 @@ namespace Zenject.Tests
 {
     public unsafe class FactoryPoolProviderTests
     {
-        private static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Host.Class<T>());
 
-        private static Il2CppSystem.Type TypeOf<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Host.Class<T>()));
 
-        private static IntPtr GameMethod(string className, int token) => IL2CPP.GetIl2CppMethodByToken(IL2CPP.GetIl2CppClass("Game.dll", "Game", className), token);
+        private static IntPtr GameMethod(string className, int token) => IL2CPP.GetIl2CppMethodByToken(Host.GameClass(className), token);
 
         [Fact]
         public void FactoriesAreMadeNativelyAndListTheirParamTypes()
@@ -22,18 +20,18 @@ namespace Zenject.Tests
             Host.Define<PlaceholderFactory<Transform, GameObject, Component>>(100664196, (self, args) => { made.Add(*(IntPtr*)self); return IntPtr.Zero; });
             Host.Define<Factory<Transform, GameObject, Component>>(100664197, (self, args) => { made.Add(*(IntPtr*)self); return IntPtr.Zero; });
             var types = new Il2CppTypes();
-            types.Add(TypeOf<Transform>());
+            types.Add(Host.TypeOf<Transform>());
             Host.Define<PlaceholderFactory<Transform, GameObject, Component>>(100664195, (self, args) => types.Pointer);
-            IntPtr context = New<InjectContext>(), instanceType = TypeOf<GameObject>().Pointer, received = IntPtr.Zero;
+            IntPtr context = Host.New<InjectContext>(), instanceType = Host.TypeOf<GameObject>().Pointer, received = IntPtr.Zero;
             Host.Define<IFactoryProviderBase<Component>>(100665157, (self, args) => { received = args[0]; return instanceType; });
 
             var factory = new PlaceholderFactory<Transform, GameObject, Component>();
             var derived = new Factory<Transform, GameObject, Component>();
-            var provider = new IFactoryProvider<Transform, GameObject, Component>(New<IFactoryProvider<Transform, GameObject, Component>>());
+            var provider = new IFactoryProvider<Transform, GameObject, Component>(Host.New<IFactoryProvider<Transform, GameObject, Component>>());
 
             Assert.Equal(new[] { Host.Class<PlaceholderFactory<Transform, GameObject, Component>>(), Host.Class<Factory<Transform, GameObject, Component>>() }, made);
             Assert.Equal(types.Pointer, factory.ParamTypes.Pointer);
-            Assert.Equal(TypeOf<Transform>().TypeHandle.value, new Il2CppTypes(derived.ParamTypes.Pointer)[0].TypeHandle.value);
+            Assert.Equal(Host.TypeOf<Transform>().TypeHandle.value, new Il2CppTypes(derived.ParamTypes.Pointer)[0].TypeHandle.value);
             Assert.Equal(instanceType, provider.GetInstanceType(new InjectContext(context)).Pointer);
             Assert.Equal(context, received);
         }
@@ -41,16 +39,16 @@ namespace Zenject.Tests
         [Fact]
         public void PoolsSpawnAndTakeBackNativeObjects()
         {
-            IntPtr item = New<GameObject>(), array = new Il2CppReferenceArray<GameObject>(new GameObject[2]).Pointer, action = New<Il2CppSystem.Action<AnimatorMoveHandlerManager>>(), received = IntPtr.Zero;
+            IntPtr item = Host.New<GameObject>(), array = new Il2CppReferenceArray<GameObject>(new GameObject[2]).Pointer, action = Host.New<Il2CppSystem.Action<AnimatorMoveHandlerManager>>(), received = IntPtr.Zero;
             var despawned = new System.Collections.Generic.List<IntPtr>();
             Host.Define<MemoryPool<GameObject>>(100664242, (self, args) => item);
             NativeHost.Define(GameMethod("EnemyPool", 100664233), (self, args) => item);
             NativeHost.Define(GameMethod("EnemyPool", 100664232), (self, args) => { despawned.Add(args[0]); return IntPtr.Zero; });
             Host.Define<ArrayPool<GameObject>>(100664480, (self, args) => array);
             Host.Define<StaticMemoryPoolBase<AnimatorMoveHandlerManager>>(100664452, (self, args) => received = args[0]);
-            var arrays = new ArrayPool<GameObject>(New<ArrayPool<GameObject>>());
+            var arrays = new ArrayPool<GameObject>(Host.New<ArrayPool<GameObject>>());
             *(int*)Host.Field<ArrayPool<GameObject>>(arrays.Pointer, "_length") = 3;
-            var pools = new Il2CppSystem.Collections.Generic.Dictionary<int, ArrayPool<GameObject>>(New<Il2CppSystem.Collections.Generic.Dictionary<int, ArrayPool<GameObject>>>());
+            var pools = new Il2CppSystem.Collections.Generic.Dictionary<int, ArrayPool<GameObject>>(Host.New<Il2CppSystem.Collections.Generic.Dictionary<int, ArrayPool<GameObject>>>());
 
             var container = new MemoryPoolContainer<GameObject>(new IMemoryPool<GameObject>(Host.NewGameObject("EnemyPool")));
             GameObject spawned = container.Spawn();
@@ -72,9 +70,9 @@ namespace Zenject.Tests
         [Fact]
         public void ProvidersAnswerFromNativeObjects()
         {
-            IntPtr context = New<InjectContext>(), type = TypeOf<GameObject>().Pointer, prefab = New<GameObject>(), bindInfo = New<SubContainerCreatorBindInfo>();
-            var container = new DiContainer(New<DiContainer>());
-            IntPtr method = New<Il2CppSystem.Func<InjectContext, GameObject>>(), methodWithContainer = New<Il2CppSystem.Func<DiContainer, GameObject>>();
+            IntPtr context = Host.New<InjectContext>(), type = Host.TypeOf<GameObject>().Pointer, prefab = Host.New<GameObject>(), bindInfo = Host.New<SubContainerCreatorBindInfo>();
+            var container = new DiContainer(Host.New<DiContainer>());
+            IntPtr method = Host.New<Il2CppSystem.Func<InjectContext, GameObject>>(), methodWithContainer = Host.New<Il2CppSystem.Func<DiContainer, GameObject>>();
             var received = new System.Collections.Generic.List<IntPtr>();
             NativeHost.Define(GameMethod("TurretProvider", 100665175), (self, args) => Host.Box(false));
             NativeHost.Define(GameMethod("TurretProvider", 100665176), (self, args) => Host.Box(true));

@@ -25,7 +25,7 @@ namespace Zenject.Tests
             });
             var moved = new System.Collections.Generic.List<IntPtr>();
             var handler = new IAnimatorMoveHandler(Host.NewGameObject("FootIk"));
-            NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(IL2CPP.GetIl2CppClass("Game.dll", "Game", "FootIk"), 100665441), (self, args) =>
+            NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(Host.GameClass("FootIk"), 100665441), (self, args) =>
             {
                 moved.Add(self);
                 return IntPtr.Zero;
@@ -51,7 +51,7 @@ namespace Zenject.Tests
             Assert.Equal(IL2CPP.GetIl2CppClass("Zenject.dll", "", "<Module>"), ClassOf(_Module_.Il2CppType));
             IntPtr closed = ClassOf(IMemoryPool<UnityEngine.GameObject>.Il2CppType);
             Assert.Equal(closed, ClassOf(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(pool)).MakeGenericType(
-                new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Host.Class<UnityEngine.GameObject>())) }))));
+                new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Host.TypeOf<UnityEngine.GameObject>() }))));
             Assert.NotEqual(pool, closed);
             Assert.NotEqual(closed, ClassOf(IMemoryPool<UnityEngine.Transform>.Il2CppType));
         }
@@ -84,7 +84,7 @@ namespace Zenject.Tests
         public void ZeroResultComesBackAsNull()
         {
             IntPtr provider = Host.NewGameObject("EmptyPrefabProvider");
-            NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(IL2CPP.GetIl2CppClass("Game.dll", "Game", "EmptyPrefabProvider"), 100665305), (self, args) => IntPtr.Zero);
+            NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(Host.GameClass("EmptyPrefabProvider"), 100665305), (self, args) => IntPtr.Zero);
 
             Assert.Null(new IPrefabProvider(provider).GetPrefab());
             Assert.Null(new AnimatorMoveHandlerManager()._handlers);

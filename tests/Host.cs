@@ -13,6 +13,10 @@ namespace Zenject.Tests
     {
         public static IntPtr Class<T>() => Il2CppClassPointerStore<T>.NativeClassPtr;
 
+        public static IntPtr New<T>() => IL2CPP.il2cpp_object_new(Class<T>());
+
+        public static Il2CppSystem.Type TypeOf<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Class<T>()));
+
         public static IntPtr Method<T>(int token) => IL2CPP.GetIl2CppMethodByToken(Class<T>(), token);
 
         public static void Define<T>(int token, NativeHost.Body body) => NativeHost.Define(Method<T>(token), body);
@@ -22,7 +26,10 @@ namespace Zenject.Tests
 
         public static IntPtr Box(bool value) => IL2CPP.il2cpp_value_box(Class<bool>(), &value);
 
+        /// <summary>A class that the game, not Zenject, defines.</summary>
+        public static IntPtr GameClass(string className) => IL2CPP.GetIl2CppClass("Game.dll", "Game", className);
+
         /// <summary>An object of a class that the game, not Zenject, defines.</summary>
-        public static IntPtr NewGameObject(string className) => IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Game.dll", "Game", className));
+        public static IntPtr NewGameObject(string className) => IL2CPP.il2cpp_object_new(GameClass(className));
     }
 }

@@ -9,7 +9,7 @@ namespace Zenject.Tests
     /// <summary>A game installer, as a mod's wrapper of it would look.</summary>
     public class GameInstaller : Installer<GameInstaller>
     {
-        static GameInstaller() => Il2CppClassPointerStore<GameInstaller>.NativeClassPtr = IL2CPP.GetIl2CppClass("Game.dll", "Game", "GameInstaller");
+        static GameInstaller() => Il2CppClassPointerStore<GameInstaller>.NativeClassPtr = Host.GameClass("GameInstaller");
 
         public GameInstaller(IntPtr pointer) : base(pointer) { }
 
@@ -18,22 +18,21 @@ namespace Zenject.Tests
 
     public unsafe class InstallerTests
     {
-        static IntPtr GameClass(string name) => IL2CPP.GetIl2CppClass("Game.dll", "Game", name);
 
         [Fact]
         public void InstallersHandOverTheirArgumentsAndReachTheOwnClassBodies()
         {
-            var container = new DiContainer(IL2CPP.il2cpp_object_new(Host.Class<DiContainer>()));
+            var container = new DiContainer(Host.New<DiContainer>());
             IntPtr installed = IntPtr.Zero;
             Host.Define<Installer<GameInstaller>>(100664699, (self, args) => { installed = args[0]; return IntPtr.Zero; });
             var animator = new UnityEngine.Animator(Host.NewGameObject("HeroAnimator"));
             Host.Define<AnimatorInstaller>(100665435, (self, args) => *Host.Field<AnimatorInstaller>(self, "_animator") = args[0]);
             IntPtr hero = Host.NewGameObject("HeroInstaller");
             var ran = new List<string>();
-            NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(GameClass("HeroInstaller"), 100665436), (self, args) => { ran.Add("animator"); return IntPtr.Zero; });
-            NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(GameClass("HeroInstaller"), 100664696), (self, args) => { ran.Add("interface"); return IntPtr.Zero; });
-            NativeHost.Define(IL2CPP.GetIl2CppMethod(GameClass("HeroInstaller"), false, "InstallBindings", "System.Void"), (self, args) => { ran.Add("base"); return IntPtr.Zero; });
-            NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(GameClass("HeroInstaller"), 100664697), (self, args) => Host.Box(true));
+            NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(Host.GameClass("HeroInstaller"), 100665436), (self, args) => { ran.Add("animator"); return IntPtr.Zero; });
+            NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(Host.GameClass("HeroInstaller"), 100664696), (self, args) => { ran.Add("interface"); return IntPtr.Zero; });
+            NativeHost.Define(IL2CPP.GetIl2CppMethod(Host.GameClass("HeroInstaller"), false, "InstallBindings", "System.Void"), (self, args) => { ran.Add("base"); return IntPtr.Zero; });
+            NativeHost.Define(IL2CPP.GetIl2CppMethodByToken(Host.GameClass("HeroInstaller"), 100664697), (self, args) => Host.Box(true));
             var game = new GameInstaller(Host.NewGameObject("GameInstaller"));
             *Host.Field<InstallerBase>(game.Pointer, "_container") = container.Pointer;
 
@@ -78,8 +77,8 @@ namespace Zenject.Tests
         [Fact]
         public void TypeInfoGetterRunsItsFunctionsAndCombines()
         {
-            var first = new InjectTypeInfo(IL2CPP.il2cpp_object_new(Host.Class<InjectTypeInfo>()));
-            var second = new InjectTypeInfo(IL2CPP.il2cpp_object_new(Host.Class<InjectTypeInfo>()));
+            var first = new InjectTypeInfo(Host.New<InjectTypeInfo>());
+            var second = new InjectTypeInfo(Host.New<InjectTypeInfo>());
             var calls = new List<string>();
             ZenTypeInfoGetter a = (Func<InjectTypeInfo>)(() => { calls.Add("a"); return first; });
             ZenTypeInfoGetter b = (Func<InjectTypeInfo>)(() => { calls.Add("b"); return second; });
